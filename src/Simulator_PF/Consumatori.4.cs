@@ -528,7 +528,7 @@ namespace Simulator_PF
             else Receptor20 = 0;
             if (this.Putere_Receptor20.Text != "") PutereReceptor20Val = (float)int.Parse(this.Putere_Receptor20.Text);
             else PutereReceptor20Val = 0;
-            if (this.Timp_Receptor20.Text != "") TimpReceptor20 = (float)int.Parse(this.Timp_Receptor20.Text);
+            if (this.Timp_Receptor20.Text != "") TimpReceptor20 = int.Parse(this.Timp_Receptor20.Text);
             else TimpReceptor20 = 0;
 
             if (this.Receptor20_Existent.Checked == true)
@@ -570,7 +570,7 @@ namespace Simulator_PF
             else Receptor21 = 0;
             if (this.Putere_Receptor21.Text != "") PutereReceptor21Val = (float)int.Parse(this.Putere_Receptor21.Text);
             else PutereReceptor21Val = 0;
-            if (this.Timp_Receptor21.Text != "") TimpReceptor21 = (float)int.Parse(this.Timp_Receptor21.Text);
+            if (this.Timp_Receptor21.Text != "") TimpReceptor21 = int.Parse(this.Timp_Receptor21.Text);
             else TimpReceptor21 = 0;
 
             if (this.Receptor21_Existent.Checked == true)
@@ -600,7 +600,7 @@ namespace Simulator_PF
             else Receptor22 = 0;
             if (this.Putere_Receptor22.Text != "") PutereReceptor22Val = (float)int.Parse(this.Putere_Receptor22.Text);
             else PutereReceptor22Val = 0;
-            if (this.Timp_Receptor22.Text != "") TimpReceptor22 = (float)int.Parse(this.Timp_Receptor22.Text);
+            if (this.Timp_Receptor22.Text != "") TimpReceptor22 = int.Parse(this.Timp_Receptor22.Text);
             else TimpReceptor22 = 0;
 
             if (this.Receptor22_Existent.Checked == true)
@@ -630,7 +630,7 @@ namespace Simulator_PF
             else Receptor23 = 0;
             if (this.Putere_Receptor23.Text != "") PutereReceptor23Val = (float)int.Parse(this.Putere_Receptor23.Text);
             else PutereReceptor23Val = 0;
-            if (this.Timp_Receptor23.Text != "") TimpReceptor23 = (float)int.Parse(this.Timp_Receptor23.Text);
+            if (this.Timp_Receptor23.Text != "") TimpReceptor23 = int.Parse(this.Timp_Receptor23.Text);
             else TimpReceptor23 = 0;
 
             if (this.Receptor23_Existent.Checked == true)
@@ -660,7 +660,7 @@ namespace Simulator_PF
             else Receptor24 = 0;
             if (this.Putere_Receptor24.Text != "") PutereReceptor24Val = (float)int.Parse(this.Putere_Receptor24.Text);
             else PutereReceptor24Val = 0;
-            if (this.Timp_Receptor24.Text != "") TimpReceptor24 = (float)int.Parse(this.Timp_Receptor24.Text);
+            if (this.Timp_Receptor24.Text != "") TimpReceptor24 = int.Parse(this.Timp_Receptor24.Text);
             else TimpReceptor24 = 0;
 
             if (this.Receptor24_Existent.Checked == true)
@@ -690,7 +690,7 @@ namespace Simulator_PF
             else Receptor25 = 0;
             if (this.Putere_Receptor25.Text != "") PutereReceptor25Val = (float)int.Parse(this.Putere_Receptor25.Text);
             else PutereReceptor25Val = 0;
-            if (this.Timp_Receptor25.Text != "") TimpReceptor25 = (float)int.Parse(this.Timp_Receptor25.Text);
+            if (this.Timp_Receptor25.Text != "") TimpReceptor25 = int.Parse(this.Timp_Receptor25.Text);
             else TimpReceptor25 = 0;
 
             if (this.Receptor25_Existent.Checked == true)
@@ -817,139 +817,139 @@ namespace Simulator_PF
 			{
 			#region Iluminat - Incandescent
 			// Any flag value other than 1 leaves the box unticked.
-			if(this.ActivIncandescent == 1) this.Incandescent_Existent.Checked = true;
+			if(ActivIncandescent == 1) this.Incandescent_Existent.Checked = true;
 			else this.Incandescent_Existent.Checked = false;
 			#endregion
 			
 			#region Iluminat - Fluorescent
-			if(this.ActivFluorescent == 1) this.Fluorescent_Existent.Checked = true;
+			if(ActivFluorescent == 1) this.Fluorescent_Existent.Checked = true;
 			else this.Fluorescent_Existent.Checked = false;
 		#endregion
 
 			#region Iluminat LED
-			if(this.ActivLED == 1) this.LED_Existent.Checked = true;
+			if(ActivLED == 1) this.LED_Existent.Checked = true;
 			else this.LED_Existent.Checked = false;
 			#endregion
 			
 			#region Centrala Termica
-			if(this.ActivCentralaTermica == 1) this.CentralaTermica_Existent.Checked = true;
+			if(ActivCentralaTermica == 1) this.CentralaTermica_Existent.Checked = true;
 			else this.CentralaTermica_Existent.Checked = false;
 			#endregion
 
 		#region Boiler Electric
-			if(this.ActivBoilerElectric == 1) this.Boiler_Existent.Checked = true;
+			if(ActivBoilerElectric == 1) this.Boiler_Existent.Checked = true;
 			else this.Boiler_Existent.Checked = false;
 			#endregion
 
 			#region Cuptor Electric
-			if(this.ActivCuptorElectric == 1) this.CuptorElectric_Existent.Checked = true;
+			if(ActivCuptorElectric == 1) this.CuptorElectric_Existent.Checked = true;
 			else this.CuptorElectric_Existent.Checked = false;
 			#endregion
 
 			#region Plita Electrica
-			if(this.ActivPlitaElectrica == 1) this.PlitaElectrica_Existent.Checked = true;
+			if(ActivPlitaElectrica == 1) this.PlitaElectrica_Existent.Checked = true;
 			else this.PlitaElectrica_Existent.Checked = false;
 			#endregion
 
 			#region Frigider 
-			if(this.ActivFrigider == 1) this.Frigider_Existent.Checked = true;
+			if(ActivFrigider == 1) this.Frigider_Existent.Checked = true;
 			else this.Frigider_Existent.Checked = false;
 			#endregion
 
 			#region Cuptor Microunde
-			if(this.ActivCuptorMicrounde == 1) this.CuptorMicrounde_Existent.Checked = true;
+			if(ActivCuptorMicrounde == 1) this.CuptorMicrounde_Existent.Checked = true;
 			else this.CuptorMicrounde_Existent.Checked = false;
 			#endregion
 
 			#region Masina Spalat
-			if(this.ActivMasinaSpalat == 1) this.MasinaSpalat_Existent.Checked = true;
+			if(ActivMasinaSpalat == 1) this.MasinaSpalat_Existent.Checked = true;
 			else this.MasinaSpalat_Existent.Checked = false;
 			#endregion
 
 			#region Masina Spalat Vase
-			if(this.ActivMasinaSpalatVase == 1) this.MasinaSpalatVase_Existent.Checked = true;
+			if(ActivMasinaSpalatVase == 1) this.MasinaSpalatVase_Existent.Checked = true;
 			else this.MasinaSpalatVase_Existent.Checked = false;
 			#endregion
 
 			#region Televizor
-			if(this.ActivTelevizor == 1) this.Televizor_Existent.Checked = true;
+			if(ActivTelevizor == 1) this.Televizor_Existent.Checked = true;
 			else this.Televizor_Existent.Checked = false;
 			#endregion
 
 			#region Mixer
-			if(this.ActivMixer == 1) this.Mixer_Existent.Checked = true;
+			if(ActivMixer == 1) this.Mixer_Existent.Checked = true;
 			else this.Mixer_Existent.Checked = false;
 			#endregion
 			
 			#region Uscator
-			if(this.ActivUscator == 1) this.Uscator_Existent.Checked = true;
+			if(ActivUscator == 1) this.Uscator_Existent.Checked = true;
 			else this.Uscator_Existent.Checked = false;
 			#endregion
 
 			#region FiltruCafea
-			if(this.ActivFiltruCafea == 1) this.FiltruCafea_Existent.Checked = true;
+			if(ActivFiltruCafea == 1) this.FiltruCafea_Existent.Checked = true;
 			else this.FiltruCafea_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor1-0
-			if(this.ActivReceptor10 == 1) this.Receptor10_Existent.Checked = true;
+			if(ActivReceptor10 == 1) this.Receptor10_Existent.Checked = true;
 			else this.Receptor10_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor1-1
-			if(this.ActivReceptor11 == 1) this.Receptor11_Existent.Checked = true;
+			if(ActivReceptor11 == 1) this.Receptor11_Existent.Checked = true;
 			else this.Receptor11_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor1-2
-			if(this.ActivReceptor12 == 1) this.Receptor12_Existent.Checked = true;
+			if(ActivReceptor12 == 1) this.Receptor12_Existent.Checked = true;
 			else this.Receptor12_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor1-3
-			if(this.ActivReceptor13 == 1) this.Receptor13_Existent.Checked = true;
+			if(ActivReceptor13 == 1) this.Receptor13_Existent.Checked = true;
 			else this.Receptor13_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor1-4
-			if(this.ActivReceptor14 == 1) this.Receptor14_Existent.Checked = true;
+			if(ActivReceptor14 == 1) this.Receptor14_Existent.Checked = true;
 			else this.Receptor14_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor1-5
-			if(this.ActivReceptor15 == 1) this.Receptor15_Existent.Checked = true;
+			if(ActivReceptor15 == 1) this.Receptor15_Existent.Checked = true;
 			else this.Receptor15_Existent.Checked = false;
 			#endregion
 		
 			#region Receptor2-0
 			// Ticking a Receptor2x row here refills its count, power and hours boxes only. The
 			// energy boxes stay empty until that row's confirm handler runs.
-			if(this.ActivReceptor20 == 1) this.Receptor20_Existent.Checked = true;
+			if(ActivReceptor20 == 1) this.Receptor20_Existent.Checked = true;
 			else this.Receptor20_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor2-1
-			if(this.ActivReceptor21 == 1) this.Receptor21_Existent.Checked = true;
+			if(ActivReceptor21 == 1) this.Receptor21_Existent.Checked = true;
 			else this.Receptor21_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor2-2
-			if(this.ActivReceptor22 == 1) this.Receptor22_Existent.Checked = true;
+			if(ActivReceptor22 == 1) this.Receptor22_Existent.Checked = true;
 			else this.Receptor22_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor2-3
-			if(this.ActivReceptor23 == 1) this.Receptor23_Existent.Checked = true;
+			if(ActivReceptor23 == 1) this.Receptor23_Existent.Checked = true;
 			else this.Receptor23_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor2-4
-			if(this.ActivReceptor24 == 1) this.Receptor24_Existent.Checked = true;
+			if(ActivReceptor24 == 1) this.Receptor24_Existent.Checked = true;
 			else this.Receptor24_Existent.Checked = false;
 			#endregion
 				
 			#region Receptor2-5
-			if(this.ActivReceptor25 == 1) this.Receptor25_Existent.Checked = true;
+			if(ActivReceptor25 == 1) this.Receptor25_Existent.Checked = true;
 			else this.Receptor25_Existent.Checked = false;
 			#endregion
 			}

@@ -41,13 +41,13 @@ namespace ZalteVia
             gfx.DrawImage(image, 510, 20, 80, 40);
             // text
 
-            XFont font1 = new XFont("Arial", 12, XFontStyle.Bold);
+            XFont font1 = new XFont("Arial", 12, XFontStyleEx.Bold);
 
             gfx.DrawString("RAPORT DIMENSIONARE SISTEM FOTOVOLTAIC ", font1, XBrushes.Black, 180, 45);
 
-            XFont font2 = new XFont("Arial", 10, XFontStyle.Regular);
-            XFont font3 = new XFont("Arial", 10, XFontStyle.Italic);
-            XFont font4 = new XFont("Arial", 8, XFontStyle.Regular);
+            XFont font2 = new XFont("Arial", 10, XFontStyleEx.Regular);
+            XFont font3 = new XFont("Arial", 10, XFontStyleEx.Italic);
+            XFont font4 = new XFont("Arial", 8, XFontStyleEx.Regular);
 
             // System data rows are 20 points apart, from y = 70 to y = 370. The cost section
             // starts at 405, leaving a larger gap.

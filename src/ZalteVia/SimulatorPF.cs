@@ -13,11 +13,32 @@ namespace ZalteVia
         /// </summary>
         public static int NrPanouriFotovoltaice = 0;
         public static float energie_produsa_mp = 0;
+        /// <summary>
+        /// The per-m² energy of each month, index 1..12 = January..December; index 0 is unused.
+        /// </summary>
+        public static float[] energie_produsa_mp_lunar = new float[13];
         public static float suprafata_totala_calcul_energie = 0;
         public static float suprafata_totala_necesara_PF = 0;
         public static float coeficient_corectie = 0;
         public static float scadere_randament_PF_1 = 0;
         public static bool parola = true;
+        public static bool ReceptoareElectrice = false;
+        public static float ConsumEnergieZilnicValoare = 0;
+        public static string judet;
+        public static string orientarePF;
+        public static int unghi_inclinare = 0;
+        public static int ModalitateDimensionareVal = 0;
+        public static int ModalitateRacirePV = 0;
+        private string LicentaText;
+        private float randament_PF;
+        private float randament_invertor;
+        private float suprafata_panou;
+        private float PutereaInstalataFinala;
+        private bool ModificNrPV;
+        // Years 0..20 of the panel output, the system output and the cumulative payback.
+        private float[] EprodusaPV_an = new float[21];
+        private float[] EprodusaSIST_an = new float[21];
+        private float[] amortizare = new float[21];
         private Button Generare_Grafic;
         private Label Pasul8;
         private Label Pasul6;

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using PdfSharp.Fonts;
+using PdfSharp.Snippets.Font;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZalteVia.Tests
+{
+    /// <summary>
+    /// Test helpers: a working folder laid out like the start command's (C:/ZalteVia under it,
+    /// reached through MONO_IOMAP=all), control lookup by field name, and a timer that answers
+    /// every MessageBox a handler shows while an action runs.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly string Folder;
+
+        static Ui()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "install")))
+                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            Folder = Path.Combine(Path.GetTempPath(), "zaltevia-tests");
+            string install = Path.Combine(Folder, "C:", "ZalteVia");
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+            foreach (string file in Directory.GetFiles(Path.Combine(root, "install"), "*", SearchOption.AllDirectories))
+            {
+                string target = install + file.Substring(Path.Combine(root, "install").Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            Environment.CurrentDirectory = Folder;
+            if (GlobalFontSettings.FontResolver == null)
+                GlobalFontSettings.FontResolver = new FailsafeFontResolver();
+        }
+
+        public static string SerialPath
+        {
+            get { return Path.Combine(Folder, "C:", "ZalteVia", "Application Files", "ZalteVia_1_0_0_18", "Serial.dll"); }
+        }
+
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        public static void Set(object form, string name, object value)
+        {
+            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(form, value);
+        }
+
+        /// <summary>
+        /// Runs the action and answers each MessageBox it shows with <paramref name="answer"/>;
+        /// returns the captions of the boxes, in order.
+        /// </summary>
+        public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var captions = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.GetType().Name == "MessageBoxForm" && open.Visible)
+                    {
+                        captions.Add(open.Text);
+                        open.DialogResult = answer;
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return captions;
+        }
+
+        /// <summary>Opens a main window through Load, as the program does, and answers its messages.</summary>
+        public static SimulatorPF Open(bool pro)
+        {
+            File.WriteAllText(SerialPath, "DEMO");
+            SimulatorPF form = new SimulatorPF();
+            Answering(() => form.Show());
+            // Load has just read the DEMO file; PRO tests continue behind the check.
+            SimulatorPF.parola = pro;
+            return form;
+        }
+
+        public static void Close(Form form)
+        {
+            Answering(() => form.Close(), DialogResult.No);
+            form.Dispose();
+        }
+    }
+}
