@@ -286,7 +286,7 @@ namespace ZalteVia
                 PerioadaDimensionare.Text = "ANUAL";
                 label138.Text = "ANUAL";
                 label138.ForeColor = System.Drawing.Color.Green;
-                ModalitateDimensionareVal = 1;
+                ModalitateDimensionareVal = 3;
             }
             AfisareUnghi(sender, e);
         }      

@@ -9,6 +9,9 @@ namespace ZalteVia {
 public partial class SimulatorPF : System.Windows.Forms.Form {
   private void Calcul_Click(Object sender, System.EventArgs e)
   {
+      // The site's monthly and seasonal energy per m², read by every energy formula below.
+      CalculEnergieSolara();
+
       // All nine steps must be green for step 10 to turn green. Otherwise only a warning is shown,
       // and the calculation still runs to the end.
       if( (Pasul1.ForeColor == System.Drawing.Color.Green) && (Pasul2.ForeColor == System.Drawing.Color.Green) && (Pasul3.ForeColor == System.Drawing.Color.Green) && (Pasul4.ForeColor == System.Drawing.Color.Green) && (Pasul5.ForeColor == System.Drawing.Color.Green) && (Pasul6.ForeColor == System.Drawing.Color.Green) && (Pasul7.ForeColor == System.Drawing.Color.Green) && (Pasul8.ForeColor == System.Drawing.Color.Green) && (Pasul9.ForeColor == System.Drawing.Color.Green) )

@@ -100,6 +100,41 @@ namespace ZalteVia.Tests
             return form;
         }
 
+        public static void Select(SimulatorPF form, string combo, string item)
+        {
+            Get<ComboBox>(form, combo).SelectedItem = item;
+        }
+
+        /// <summary>
+        /// A PRO window with every step chosen and a typed monthly consumption, before Calcul.
+        /// </summary>
+        public static SimulatorPF Selected(string county = "Dolj", string season = "ANUAL", string orientation = "SUD", string tilt = "30", string consumption = "300")
+        {
+            SimulatorPF form = Open(true);
+            Select(form, "Valoare_Localitate", county);
+            Select(form, "PerioadaDimensionare", season);
+            Select(form, "Valoare_Orientare", orientation);
+            Select(form, "Valoare_Inclinare_panou", tilt);
+            Select(form, "Valoare_Panou_fotovoltaic", "PV1 policristalin 280");
+            Select(form, "Valoare_Tip_ReteaAC", "Monofazat");
+            Select(form, "Valoare_Denumire_Invertor", "Invertor 5.0 WLAN");
+            Get<RadioButton>(form, "radioButton_ConsumEnergieEstimat").Checked = true;
+            Get<TextBox>(form, "Valoare_Consum_estimat").Text = consumption;
+            Get<Button>(form, "Valoare_Consum_estimat_buton").PerformClick();
+            return form;
+        }
+
+        /// <summary>Clicks Calcul and answers its step warning; returns the captions shown.</summary>
+        public static List<string> Calcul(SimulatorPF form)
+        {
+            return Answering(() => Get<Button>(form, "Calcul").PerformClick());
+        }
+
+        public static string Text(SimulatorPF form, string box)
+        {
+            return Get<Control>(form, box).Text;
+        }
+
         public static void Close(Form form)
         {
             Answering(() => form.Close(), DialogResult.No);
