@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PdfSharp.Fonts;
@@ -59,7 +60,7 @@ namespace ZalteVia.Tests
         /// Runs the action and answers each MessageBox it shows with <paramref name="answer"/>;
         /// returns the captions of the boxes, in order.
         /// </summary>
-        public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK, string fileName = null)
         {
             var captions = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -71,6 +72,15 @@ namespace ZalteVia.Tests
                     {
                         captions.Add(open.Text);
                         open.DialogResult = answer;
+                        break;
+                    }
+                    // Mono's file dialog: type the file name and press Save or Open.
+                    if (open.GetType().Name == "DialogForm" && open.Visible && fileName != null)
+                    {
+                        captions.Add(open.Text);
+                        open.Controls.OfType<ComboBox>().First(c => c.Text == ".dll").Text = fileName;
+                        open.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                        fileName = null;
                         break;
                     }
                 }
