@@ -506,7 +506,7 @@ namespace Simulator_PF
                     PutereReceptor10Val = PutereIncandescentVal;
                     break;
                 case "Iluminat fluorescent":
-                    ActivIncandescent = 1;
+                    ActivFluorescent = 1;
                     Valoare_Receptor10.Text = IluminatFluorescent.ToString();
                     Putere_Receptor10.Text = PutereFluorescentVal.ToString();
                     Timp_Receptor10.Text = TimpFluorescent.ToString();

@@ -1142,6 +1142,7 @@ namespace Simulator_PF
             this.Receptor15_ExistentCheck.Name = "Receptor15_ExistentCheck";
             this.Receptor15_ExistentCheck.Size = new System.Drawing.Size(117, 21);
             this.Receptor15_ExistentCheck.TabIndex = 961;
+            this.Receptor15_ExistentCheck.SelectedIndexChanged += new System.EventHandler(this.Receptor15_ExistentCheck_SelectedIndexChanged);
             // 
             // label122
             // 
@@ -1261,6 +1262,7 @@ namespace Simulator_PF
             this.Receptor14_ExistentCheck.Name = "Receptor14_ExistentCheck";
             this.Receptor14_ExistentCheck.Size = new System.Drawing.Size(117, 21);
             this.Receptor14_ExistentCheck.TabIndex = 950;
+            this.Receptor14_ExistentCheck.SelectedIndexChanged += new System.EventHandler(this.Receptor14_ExistentCheck_SelectedIndexChanged);
             // 
             // label127
             // 
@@ -1380,6 +1382,7 @@ namespace Simulator_PF
             this.Receptor13_ExistentCheck.Name = "Receptor13_ExistentCheck";
             this.Receptor13_ExistentCheck.Size = new System.Drawing.Size(117, 21);
             this.Receptor13_ExistentCheck.TabIndex = 939;
+            this.Receptor13_ExistentCheck.SelectedIndexChanged += new System.EventHandler(this.Receptor13_ExistentCheck_SelectedIndexChanged);
             // 
             // label112
             // 
@@ -1499,6 +1502,7 @@ namespace Simulator_PF
             this.Receptor12_ExistentCheck.Name = "Receptor12_ExistentCheck";
             this.Receptor12_ExistentCheck.Size = new System.Drawing.Size(117, 21);
             this.Receptor12_ExistentCheck.TabIndex = 928;
+            this.Receptor12_ExistentCheck.SelectedIndexChanged += new System.EventHandler(this.Receptor12_ExistentCheck_SelectedIndexChanged);
             // 
             // label117
             // 
@@ -1730,6 +1734,7 @@ namespace Simulator_PF
             this.Receptor11_ExistentCheck.Name = "Receptor11_ExistentCheck";
             this.Receptor11_ExistentCheck.Size = new System.Drawing.Size(117, 21);
             this.Receptor11_ExistentCheck.TabIndex = 905;
+            this.Receptor11_ExistentCheck.SelectedIndexChanged += new System.EventHandler(this.Receptor11_ExistentCheck_SelectedIndexChanged);
             // 
             // label107
             // 
@@ -2016,6 +2021,7 @@ namespace Simulator_PF
             this.Receptor10_ExistentCheck.Name = "Receptor10_ExistentCheck";
             this.Receptor10_ExistentCheck.Size = new System.Drawing.Size(117, 21);
             this.Receptor10_ExistentCheck.TabIndex = 877;
+            this.Receptor10_ExistentCheck.SelectedIndexChanged += new System.EventHandler(this.Receptor10_ExistentCheck_SelectedIndexChanged);
             // 
             // label92
             // 
