@@ -9,17 +9,18 @@ namespace ZalteVia
     /// </summary>
     public partial class RacirePV : Form
     {
+        private readonly RadioButton[] modalitati;
+
         public RacirePV()
         {
             InitializeComponent();
-            RadioButton[] modalitati = { Modalitatea1, Modalitatea2, Modalitatea3, Modalitatea4, Modalitatea5 };
+            modalitati = new[] { Modalitatea1, Modalitatea2, Modalitatea3, Modalitatea4, Modalitatea5 };
             if (SimulatorPF.ModalitateRacirePV >= 1 && SimulatorPF.ModalitateRacirePV <= 5)
                 modalitati[SimulatorPF.ModalitateRacirePV - 1].Checked = true;
         }
 
         private void OK_Click(object sender, EventArgs e)
         {
-            RadioButton[] modalitati = { Modalitatea1, Modalitatea2, Modalitatea3, Modalitatea4, Modalitatea5 };
             for (int i = 0; i < modalitati.Length; i++)
                 if (modalitati[i].Checked)
                     SimulatorPF.ModalitateRacirePV = i + 1;
