@@ -52,14 +52,14 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
           // 5.6 kW with 280 W gives 21.
           NrPanouriFotovoltaice = (int)System.Math.Round((double)((float.Parse(Valoare_Putere_instalata.Text) * 1000) / float.Parse(Valoare_Putere_Panou.Text)), 0) + 1;
       }
-      else if (radioButton_ConsumEnergieEstimat.Checked)
+      else if (radioButton_ConsumEnergieEstimat.Checked || radioButton_Receptoare_Electrice.Checked)
       {
           // The area needed is the monthly consumption divided by the per‑m² yield, scaled by
           // efficiency relative to 0.202. If the yield value is 0, the float division gives
           // infinity rather than throwing.
           suprafata_totala_calcul_energie = float.Parse(ConsumEnergieLunar.Text) / (energie_produsa_mp * ((randament_PF / 100) / 0.20200f));
           // Panel count = needed area / one panel's area, rounded, plus one. Example: 30 m² with
-          // 1.6368 m² panels gives 18.33, rounded to 18, plus 1 = 19. If neither radio button is
+          // 1.6368 m² panels gives 18.33, rounded to 18, plus 1 = 19. If no consumption radio button is
           // checked, NrPanouriFotovoltaice keeps its earlier value.
           NrPanouriFotovoltaice = (int)(System.Math.Round((double)(suprafata_totala_calcul_energie / suprafata_panou), 0)) + 1;
       }

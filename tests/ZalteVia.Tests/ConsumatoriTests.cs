@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -168,6 +169,7 @@ namespace ZalteVia.Tests
             {
                 Assert.False(main.Visible);
                 Assert.True(Ui.Get<CheckBox>(window, "Mixer_Existent").Checked);
+                Ui.Get<CheckBox>(window, "Boiler_Existent").Checked = true;
                 Ui.Get<Button>(window, "Confirmare").PerformClick();
                 string total = Text(window, "EnergieLunar_Consumata");
 
@@ -180,6 +182,14 @@ namespace ZalteVia.Tests
 
                 // The new main window has read the DEMO licence file again; continue behind the check.
                 SimulatorPF.parola = true;
+                // Calcul sizes the panels from the appliances' monthly total.
+                Ui.Choose(back, "Cluj");
+                Ui.Calcul(back);
+                double perM2 = SimulatorPF.energie_produsa_mp * 17.11 / 100 / 0.202;
+                int panels = (int)Math.Round(double.Parse(total) / perM2 / (1.650 * 0.992)) + 1;
+                Assert.True(panels > 1);
+                Assert.Equal(panels.ToString(), Ui.Text(back, "Valoare_Rezultat_NrPFSistem"));
+
                 Consumatori again = new Consumatori();
                 Ui.Answering(() => again.Show());
                 Assert.True(Ui.Get<CheckBox>(again, "Mixer_Existent").Checked);

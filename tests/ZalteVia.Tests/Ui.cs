@@ -121,6 +121,16 @@ namespace ZalteVia.Tests
         public static SimulatorPF Selected(string county = "Dolj", string season = "ANUAL", string orientation = "SUD", string tilt = "30", string consumption = "300")
         {
             SimulatorPF form = Open(true);
+            Choose(form, county, season, orientation, tilt);
+            Get<RadioButton>(form, "radioButton_ConsumEnergieEstimat").Checked = true;
+            Get<TextBox>(form, "Valoare_Consum_estimat").Text = consumption;
+            Get<Button>(form, "Valoare_Consum_estimat_buton").PerformClick();
+            return form;
+        }
+
+        /// <summary>Chooses the site, PV1 policristalin 280, a single-phase grid and the 5.0 WLAN inverter.</summary>
+        public static void Choose(SimulatorPF form, string county, string season = "ANUAL", string orientation = "SUD", string tilt = "30")
+        {
             Select(form, "Valoare_Localitate", county);
             Select(form, "PerioadaDimensionare", season);
             Select(form, "Valoare_Orientare", orientation);
@@ -128,10 +138,6 @@ namespace ZalteVia.Tests
             Select(form, "Valoare_Panou_fotovoltaic", "PV1 policristalin 280");
             Select(form, "Valoare_Tip_ReteaAC", "Monofazat");
             Select(form, "Valoare_Denumire_Invertor", "Invertor 5.0 WLAN");
-            Get<RadioButton>(form, "radioButton_ConsumEnergieEstimat").Checked = true;
-            Get<TextBox>(form, "Valoare_Consum_estimat").Text = consumption;
-            Get<Button>(form, "Valoare_Consum_estimat_buton").PerformClick();
-            return form;
         }
 
         /// <summary>Clicks Calcul and answers its step warning; returns the captions shown.</summary>
