@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -185,8 +184,7 @@ namespace ZalteVia.Tests
                 // Calcul sizes the panels from the appliances' monthly total.
                 Ui.Choose(back, "Cluj");
                 Ui.Calcul(back);
-                double perM2 = SimulatorPF.energie_produsa_mp * 17.11 / 100 / 0.202;
-                int panels = (int)Math.Round(double.Parse(total) / perM2 / (1.650 * 0.992)) + 1;
+                int panels = Ui.Panels(double.Parse(total));
                 Assert.True(panels > 1);
                 Assert.Equal(panels.ToString(), Ui.Text(back, "Valoare_Rezultat_NrPFSistem"));
 

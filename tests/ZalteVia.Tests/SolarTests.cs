@@ -61,10 +61,7 @@ namespace ZalteVia.Tests
             try
             {
                 Ui.Calcul(form);
-                double area = 1.650 * 0.992;
-                double perM2 = SimulatorPF.energie_produsa_mp * 17.11 / 100 / 0.202;
-                int expected = (int)Math.Round(450 / perM2 / area) + 1;
-                Assert.Equal(expected.ToString(), Ui.Text(form, "Valoare_Rezultat_NrPFSistem"));
+                Assert.Equal(Ui.Panels(450).ToString(), Ui.Text(form, "Valoare_Rezultat_NrPFSistem"));
                 Assert.True(float.Parse(Ui.Text(form, "Valoare_Emed__PF_IAN")) > 0);
                 Assert.True(float.Parse(Ui.Text(form, "Valoare_Emed__PF_IUL")) > float.Parse(Ui.Text(form, "Valoare_Emed__PF_IAN")));
                 Assert.True(float.Parse(Ui.Text(form, "Valoare_Emed_AN_ideal")) > 0);

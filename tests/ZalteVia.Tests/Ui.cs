@@ -140,6 +140,13 @@ namespace ZalteVia.Tests
             Select(form, "Valoare_Denumire_Invertor", "Invertor 5.0 WLAN");
         }
 
+        /// <summary>The panel count Calcul gives for a monthly consumption with the PV1 policristalin 280 that Choose picks.</summary>
+        public static int Panels(double monthly)
+        {
+            double perM2 = SimulatorPF.energie_produsa_mp * 17.11 / 100 / 0.202;
+            return (int)Math.Round(monthly / perM2 / (1.650 * 0.992)) + 1;
+        }
+
         /// <summary>Clicks Calcul and answers its step warning; returns the captions shown.</summary>
         public static List<string> Calcul(SimulatorPF form)
         {
