@@ -16,15 +16,16 @@ namespace Simulator_PF
             // Nothing below runs unless the shared parola flag is true. Otherwise no field, label
             // or shared value changes, and only the trial message is shown.
             if (ZalteVia.SimulatorPF.parola == true)
+            try
             {
                 // A. Se converteste valoarea energiei consumate zilnic
                 // de fiecare tip de receptor din "Wh" in "kWh"
                 if (Incandescent_Existent.Checked == true)
                 {
                     // float.Parse and int.Parse use the current culture and throw on empty or
-                    // non-numeric text. The exception leaves the handler partway: rows above this
-                    // point are already updated, rows below are not, and the totals and shared
-                    // values keep their old contents.
+                    // non-numeric text. The catch at the end then reports it: rows above this point
+                    // are already updated, rows below are not, and the totals and shared values
+                    // keep their last confirmed contents.
                     IluminatIncandescent = float.Parse(Valoare_IluminatIncandescent.Text);
                     PutereIncandescentVal = float.Parse(Putere_Incandescent.Text);
                     // The hours are parsed as an int, so a fractional entry such as 2.5 is
@@ -466,11 +467,15 @@ namespace Simulator_PF
                 // though the receiving field's name says daily.
                 ZalteVia.SimulatorPF.ConsumEnergieZilnicValoare = E_lunarTOTAL;
                 // This flag is set only after every ticked row has parsed, because any parse
-                // failure above exits before reaching here.
+                // failure above goes straight to the catch below.
                 ZalteVia.SimulatorPF.ReceptoareElectrice = true;
                 // Yellow marks that the shown results match the current inputs. Changing the row
                 // 10 selection turns the button back to Gainsboro.
                 Confirmare.BackColor = Color.Yellow;
+            }
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
             else
             {
@@ -478,6 +483,16 @@ namespace Simulator_PF
                 // computed and the button colour is not changed.
                 MessageBox.Show("Softul este o versiune TRIAL  Pentru versiunea licentiata trimiteti mail pe adresa http://www.solar-tool.example", "VERSIUNE TRIAL", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
+        }
+
+        /// <summary>
+        /// A confirm met a row whose count, power or hours is not a number (or hours that
+        /// are not whole): the results are left unconfirmed and the user is asked to correct them.
+        /// </summary>
+        private void DateIncorecte()
+        {
+            Confirmare.BackColor = Color.Gainsboro;
+            MessageBox.Show("Numarul, puterea si timpul de functionare (ore intregi) trebuie sa fie numere. Verificati datele introduse.", "DATE INCORECTE", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         /// <summary>

@@ -521,131 +521,159 @@ namespace Simulator_PF
 		/// </summary>
 		private void Confirmare_Receptor20_Click_1(object sender, System.EventArgs e)
 		{
-            // Parsing runs before the Checked test, so the three stored fields always follow the
-            // boxes, even for an unticked row. An empty box gives 0. Text that is not a whole
-            // number, such as "2.5" or a blank space, makes int.Parse throw FormatException.
-            if (this.Valoare_Receptor20.Text != "") Receptor20 = (float)int.Parse(this.Valoare_Receptor20.Text);
-            else Receptor20 = 0;
-            if (this.Putere_Receptor20.Text != "") PutereReceptor20Val = (float)int.Parse(this.Putere_Receptor20.Text);
-            else PutereReceptor20Val = 0;
-            if (this.Timp_Receptor20.Text != "") TimpReceptor20 = int.Parse(this.Timp_Receptor20.Text);
-            else TimpReceptor20 = 0;
+            try
+            {
+                // Parsing runs before the Checked test, so the three stored fields always follow the
+                // boxes, even for an unticked row. An empty box gives 0. Text that is not a whole
+                // number, such as "2.5" or a blank space, makes int.Parse throw FormatException,
+                // which the catch below reports.
+                if (this.Valoare_Receptor20.Text != "") Receptor20 = (float)int.Parse(this.Valoare_Receptor20.Text);
+                else Receptor20 = 0;
+                if (this.Putere_Receptor20.Text != "") PutereReceptor20Val = (float)int.Parse(this.Putere_Receptor20.Text);
+                else PutereReceptor20Val = 0;
+                if (this.Timp_Receptor20.Text != "") TimpReceptor20 = int.Parse(this.Timp_Receptor20.Text);
+                else TimpReceptor20 = 0;
 
-            if (this.Receptor20_Existent.Checked == true)
-			{
-                // With the row ticked, the count box is parsed a second time with no empty check,
-                // so an empty count box throws FormatException here even though the line above had
-                // already set Receptor20 to 0.
-                Receptor20 = (float)int.Parse(this.Valoare_Receptor20.Text);
-                // Energy is count × power × daily hours. For example, 2 × 60 × 5 = 600, which
-                // shows as 0.6 per day and 18 per month.
-                E_Receptor20 = ((Receptor20 * PutereReceptor20Val) * TimpReceptor20);
-                // Dividing by 1000 scales the product by a thousand, so power entered in watts
-                // gives kWh per day.
-                this.EnergieZilnic_Receptor20.Text = (E_Receptor20 / 1000).ToString();
-                // A month is always taken as 30 days, whatever the calendar month.
-                this.EnergieLunar_Receptor20.Text = ((E_Receptor20 / 1000) * 30).ToString();
+                if (this.Receptor20_Existent.Checked == true)
+				{
+                    // With the row ticked, the count box is parsed a second time. An empty count box
+                    // keeps the 0 that the line above set, so the row's energy is 0.
+                    if (this.Valoare_Receptor20.Text != "") Receptor20 = (float)int.Parse(this.Valoare_Receptor20.Text);
+                    // Energy is count × power × daily hours. For example, 2 × 60 × 5 = 600, which
+                    // shows as 0.6 per day and 18 per month.
+                    E_Receptor20 = ((Receptor20 * PutereReceptor20Val) * TimpReceptor20);
+                    // Dividing by 1000 scales the product by a thousand, so power entered in watts
+                    // gives kWh per day.
+                    this.EnergieZilnic_Receptor20.Text = (E_Receptor20 / 1000).ToString();
+                    // A month is always taken as 30 days, whatever the calendar month.
+                    this.EnergieLunar_Receptor20.Text = ((E_Receptor20 / 1000) * 30).ToString();
+                }
+                else
+				{
+                    this.EnergieZilnic_Receptor20.Text = this.EnergieLunar_Receptor20.Text = "";
+                    // On an unticked row the CheckedChanged handler has already emptied the boxes, so
+                    // the parsing above left count, power and hours at 0 unless text was typed after
+                    // unticking. The remembered values are then gone, and ticking the row again shows
+                    // zeros.
+                    Receptor20 = 0;
+                }
+                this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
             }
-            else
-			{
-                this.EnergieZilnic_Receptor20.Text = this.EnergieLunar_Receptor20.Text = "";
-                // On an unticked row the CheckedChanged handler has already emptied the boxes, so
-                // the parsing above left count, power and hours at 0 unless text was typed after
-                // unticking. The remembered values are then gone, and ticking the row again shows
-                // zeros.
-                Receptor20 = 0;
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
-            this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
 		}
 		#endregion
 
 		#region Confirmare_Receptor21
 		/// <summary>
 		/// Same steps as the Receptor20 confirm handler, applied to Receptor21's boxes and fields.
-		/// A ticked row with an empty count box throws in the same way.
+		/// A ticked row with an empty count box gives 0 energy in the same way.
 		/// </summary>
 		private void Confirmare_Receptor21_Click_1(object sender, System.EventArgs e)
 		{
-            if (this.Valoare_Receptor21.Text != "") Receptor21 = (float)int.Parse(this.Valoare_Receptor21.Text);
-            else Receptor21 = 0;
-            if (this.Putere_Receptor21.Text != "") PutereReceptor21Val = (float)int.Parse(this.Putere_Receptor21.Text);
-            else PutereReceptor21Val = 0;
-            if (this.Timp_Receptor21.Text != "") TimpReceptor21 = int.Parse(this.Timp_Receptor21.Text);
-            else TimpReceptor21 = 0;
+            try
+            {
+                if (this.Valoare_Receptor21.Text != "") Receptor21 = (float)int.Parse(this.Valoare_Receptor21.Text);
+                else Receptor21 = 0;
+                if (this.Putere_Receptor21.Text != "") PutereReceptor21Val = (float)int.Parse(this.Putere_Receptor21.Text);
+                else PutereReceptor21Val = 0;
+                if (this.Timp_Receptor21.Text != "") TimpReceptor21 = int.Parse(this.Timp_Receptor21.Text);
+                else TimpReceptor21 = 0;
 
-            if (this.Receptor21_Existent.Checked == true)
-			{
-                Receptor21 = (float)int.Parse(this.Valoare_Receptor21.Text);
-                E_Receptor21 = ((Receptor21 * PutereReceptor21Val) * TimpReceptor21);
-                this.EnergieZilnic_Receptor21.Text = (E_Receptor21 / 1000).ToString();
-                this.EnergieLunar_Receptor21.Text = ((E_Receptor21 / 1000) * 30).ToString();
+                if (this.Receptor21_Existent.Checked == true)
+				{
+                    if (this.Valoare_Receptor21.Text != "") Receptor21 = (float)int.Parse(this.Valoare_Receptor21.Text);
+                    E_Receptor21 = ((Receptor21 * PutereReceptor21Val) * TimpReceptor21);
+                    this.EnergieZilnic_Receptor21.Text = (E_Receptor21 / 1000).ToString();
+                    this.EnergieLunar_Receptor21.Text = ((E_Receptor21 / 1000) * 30).ToString();
+                }
+                else
+				{
+                    this.EnergieZilnic_Receptor21.Text = this.EnergieLunar_Receptor21.Text = "";
+                    Receptor21 = 0;
+                }
+                this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
             }
-            else
-			{
-                this.EnergieZilnic_Receptor21.Text = this.EnergieLunar_Receptor21.Text = "";
-                Receptor21 = 0;
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
-            this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
 		}
 		#endregion
 
 		#region Confirmare_Receptor22
 		/// <summary>
 		/// Same steps as the Receptor20 confirm handler, for Receptor22. Empty boxes read as 0, and
-		/// text that is not a whole number throws.
+		/// text that is not a whole number is reported.
 		/// </summary>
 		private void Confirmare_Receptor22_Click_1(object sender, System.EventArgs e)
 		{
-            if (this.Valoare_Receptor22.Text != "") Receptor22 = (float)int.Parse(this.Valoare_Receptor22.Text);
-            else Receptor22 = 0;
-            if (this.Putere_Receptor22.Text != "") PutereReceptor22Val = (float)int.Parse(this.Putere_Receptor22.Text);
-            else PutereReceptor22Val = 0;
-            if (this.Timp_Receptor22.Text != "") TimpReceptor22 = int.Parse(this.Timp_Receptor22.Text);
-            else TimpReceptor22 = 0;
+            try
+            {
+                if (this.Valoare_Receptor22.Text != "") Receptor22 = (float)int.Parse(this.Valoare_Receptor22.Text);
+                else Receptor22 = 0;
+                if (this.Putere_Receptor22.Text != "") PutereReceptor22Val = (float)int.Parse(this.Putere_Receptor22.Text);
+                else PutereReceptor22Val = 0;
+                if (this.Timp_Receptor22.Text != "") TimpReceptor22 = int.Parse(this.Timp_Receptor22.Text);
+                else TimpReceptor22 = 0;
 
-            if (this.Receptor22_Existent.Checked == true)
-			{
-                Receptor22 = (float)int.Parse(this.Valoare_Receptor22.Text);
-                E_Receptor22 = ((Receptor22 * PutereReceptor22Val) * TimpReceptor22);
-                this.EnergieZilnic_Receptor22.Text = (E_Receptor22 / 1000).ToString();
-                this.EnergieLunar_Receptor22.Text = ((E_Receptor22 / 1000) * 30).ToString();
+                if (this.Receptor22_Existent.Checked == true)
+				{
+                    if (this.Valoare_Receptor22.Text != "") Receptor22 = (float)int.Parse(this.Valoare_Receptor22.Text);
+                    E_Receptor22 = ((Receptor22 * PutereReceptor22Val) * TimpReceptor22);
+                    this.EnergieZilnic_Receptor22.Text = (E_Receptor22 / 1000).ToString();
+                    this.EnergieLunar_Receptor22.Text = ((E_Receptor22 / 1000) * 30).ToString();
+                }
+                else
+				{
+                    this.EnergieZilnic_Receptor22.Text = this.EnergieLunar_Receptor22.Text = "";
+                    Receptor22 = 0;
+                }
+                this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
             }
-            else
-			{
-                this.EnergieZilnic_Receptor22.Text = this.EnergieLunar_Receptor22.Text = "";
-                Receptor22 = 0;
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
-            this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
 		}
 		#endregion
 
 		#region Confirmare_Receptor23
 		/// <summary>
 		/// Same steps as the Receptor20 confirm handler, for Receptor23. The month is again 30
-		/// days, and an empty count box throws while ticked.
+		/// days, and an empty count box gives 0 energy while ticked.
 		/// </summary>
 		private void Confirmare_Receptor23_Click_1(object sender, System.EventArgs e)
 		{
-            if (this.Valoare_Receptor23.Text != "") Receptor23 = (float)int.Parse(this.Valoare_Receptor23.Text);
-            else Receptor23 = 0;
-            if (this.Putere_Receptor23.Text != "") PutereReceptor23Val = (float)int.Parse(this.Putere_Receptor23.Text);
-            else PutereReceptor23Val = 0;
-            if (this.Timp_Receptor23.Text != "") TimpReceptor23 = int.Parse(this.Timp_Receptor23.Text);
-            else TimpReceptor23 = 0;
+            try
+            {
+                if (this.Valoare_Receptor23.Text != "") Receptor23 = (float)int.Parse(this.Valoare_Receptor23.Text);
+                else Receptor23 = 0;
+                if (this.Putere_Receptor23.Text != "") PutereReceptor23Val = (float)int.Parse(this.Putere_Receptor23.Text);
+                else PutereReceptor23Val = 0;
+                if (this.Timp_Receptor23.Text != "") TimpReceptor23 = int.Parse(this.Timp_Receptor23.Text);
+                else TimpReceptor23 = 0;
 
-            if (this.Receptor23_Existent.Checked == true)
-			{
-                Receptor23 = (float)int.Parse(this.Valoare_Receptor23.Text);
-                E_Receptor23 = ((Receptor23 * PutereReceptor23Val) * TimpReceptor23);
-                this.EnergieZilnic_Receptor23.Text = (E_Receptor23 / 1000).ToString();
-                this.EnergieLunar_Receptor23.Text = ((E_Receptor23 / 1000) * 30).ToString();
+                if (this.Receptor23_Existent.Checked == true)
+				{
+                    if (this.Valoare_Receptor23.Text != "") Receptor23 = (float)int.Parse(this.Valoare_Receptor23.Text);
+                    E_Receptor23 = ((Receptor23 * PutereReceptor23Val) * TimpReceptor23);
+                    this.EnergieZilnic_Receptor23.Text = (E_Receptor23 / 1000).ToString();
+                    this.EnergieLunar_Receptor23.Text = ((E_Receptor23 / 1000) * 30).ToString();
+                }
+                else
+				{
+                    this.EnergieZilnic_Receptor23.Text = this.EnergieLunar_Receptor23.Text = "";
+                    Receptor23 = 0;
+                }
+                this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
             }
-            else
-			{
-                this.EnergieZilnic_Receptor23.Text = this.EnergieLunar_Receptor23.Text = "";
-                Receptor23 = 0;
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
-            this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
 		}
 		#endregion
 
@@ -656,26 +684,33 @@ namespace Simulator_PF
 		/// </summary>
 		private void Confirmare_Receptor24_Click_1(object sender, System.EventArgs e)
 		{
-            if (this.Valoare_Receptor24.Text != "") Receptor24 = (float)int.Parse(this.Valoare_Receptor24.Text);
-            else Receptor24 = 0;
-            if (this.Putere_Receptor24.Text != "") PutereReceptor24Val = (float)int.Parse(this.Putere_Receptor24.Text);
-            else PutereReceptor24Val = 0;
-            if (this.Timp_Receptor24.Text != "") TimpReceptor24 = int.Parse(this.Timp_Receptor24.Text);
-            else TimpReceptor24 = 0;
+            try
+            {
+                if (this.Valoare_Receptor24.Text != "") Receptor24 = (float)int.Parse(this.Valoare_Receptor24.Text);
+                else Receptor24 = 0;
+                if (this.Putere_Receptor24.Text != "") PutereReceptor24Val = (float)int.Parse(this.Putere_Receptor24.Text);
+                else PutereReceptor24Val = 0;
+                if (this.Timp_Receptor24.Text != "") TimpReceptor24 = int.Parse(this.Timp_Receptor24.Text);
+                else TimpReceptor24 = 0;
 
-            if (this.Receptor24_Existent.Checked == true)
-			{
-                Receptor24 = (float)int.Parse(this.Valoare_Receptor24.Text);
-                E_Receptor24 = ((Receptor24 * PutereReceptor24Val) * TimpReceptor24);
-                this.EnergieZilnic_Receptor24.Text = (E_Receptor24 / 1000).ToString();
-                this.EnergieLunar_Receptor24.Text = ((E_Receptor24 / 1000) * 30).ToString();
+                if (this.Receptor24_Existent.Checked == true)
+				{
+                    if (this.Valoare_Receptor24.Text != "") Receptor24 = (float)int.Parse(this.Valoare_Receptor24.Text);
+                    E_Receptor24 = ((Receptor24 * PutereReceptor24Val) * TimpReceptor24);
+                    this.EnergieZilnic_Receptor24.Text = (E_Receptor24 / 1000).ToString();
+                    this.EnergieLunar_Receptor24.Text = ((E_Receptor24 / 1000) * 30).ToString();
+                }
+                else
+				{
+                    this.EnergieZilnic_Receptor24.Text = this.EnergieLunar_Receptor24.Text = "";
+                    Receptor24 = 0;
+                }
+                this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
             }
-            else
-			{
-                this.EnergieZilnic_Receptor24.Text = this.EnergieLunar_Receptor24.Text = "";
-                Receptor24 = 0;
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
-            this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
 		}
 		#endregion
 
@@ -686,26 +721,33 @@ namespace Simulator_PF
 		/// </summary>
 		private void Confirmare_Receptor25_Click_1(object sender, System.EventArgs e)
 		{
-            if (this.Valoare_Receptor25.Text != "") Receptor25 = (float)int.Parse(this.Valoare_Receptor25.Text);
-            else Receptor25 = 0;
-            if (this.Putere_Receptor25.Text != "") PutereReceptor25Val = (float)int.Parse(this.Putere_Receptor25.Text);
-            else PutereReceptor25Val = 0;
-            if (this.Timp_Receptor25.Text != "") TimpReceptor25 = int.Parse(this.Timp_Receptor25.Text);
-            else TimpReceptor25 = 0;
+            try
+            {
+                if (this.Valoare_Receptor25.Text != "") Receptor25 = (float)int.Parse(this.Valoare_Receptor25.Text);
+                else Receptor25 = 0;
+                if (this.Putere_Receptor25.Text != "") PutereReceptor25Val = (float)int.Parse(this.Putere_Receptor25.Text);
+                else PutereReceptor25Val = 0;
+                if (this.Timp_Receptor25.Text != "") TimpReceptor25 = int.Parse(this.Timp_Receptor25.Text);
+                else TimpReceptor25 = 0;
 
-            if (this.Receptor25_Existent.Checked == true)
-			{
-                Receptor25 = (float)int.Parse(this.Valoare_Receptor25.Text);
-                E_Receptor25 = ((Receptor25 * PutereReceptor25Val) * TimpReceptor25);
-                this.EnergieZilnic_Receptor25.Text = (E_Receptor25 / 1000).ToString();
-                this.EnergieLunar_Receptor25.Text = ((E_Receptor25 / 1000) * 30).ToString();
+                if (this.Receptor25_Existent.Checked == true)
+				{
+                    if (this.Valoare_Receptor25.Text != "") Receptor25 = (float)int.Parse(this.Valoare_Receptor25.Text);
+                    E_Receptor25 = ((Receptor25 * PutereReceptor25Val) * TimpReceptor25);
+                    this.EnergieZilnic_Receptor25.Text = (E_Receptor25 / 1000).ToString();
+                    this.EnergieLunar_Receptor25.Text = ((E_Receptor25 / 1000) * 30).ToString();
+                }
+                else
+				{
+                    this.EnergieZilnic_Receptor25.Text = this.EnergieLunar_Receptor25.Text = "";
+                    Receptor25 = 0;
+                }
+                this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
             }
-            else
-			{
-                this.EnergieZilnic_Receptor25.Text = this.EnergieLunar_Receptor25.Text = "";
-                Receptor25 = 0;
+            catch (FormatException)
+            {
+                DateIncorecte();
             }
-            this.Confirmare.BackColor = System.Drawing.Color.Gainsboro;
 		}
 		#endregion
 

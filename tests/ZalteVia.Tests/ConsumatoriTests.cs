@@ -98,6 +98,13 @@ namespace ZalteVia.Tests
                 Ui.Get<Button>(window, "Confirmare_Receptor22").PerformClick();
                 Assert.Equal("0.6", Text(window, "EnergieZilnic_Receptor22"));
                 Assert.Equal("18", Text(window, "EnergieLunar_Receptor22"));
+
+                // An empty count gives no energy; hours that are not whole are reported.
+                Ui.Get<TextBox>(window, "Valoare_Receptor22").Text = "";
+                Ui.Get<Button>(window, "Confirmare_Receptor22").PerformClick();
+                Assert.Equal("0", Text(window, "EnergieZilnic_Receptor22"));
+                Ui.Get<TextBox>(window, "Timp_Receptor22").Text = "2.5";
+                Assert.Equal(new[] { "DATE INCORECTE" }, Ui.Answering(() => Ui.Get<Button>(window, "Confirmare_Receptor22").PerformClick()));
             }
             finally
             {
@@ -127,6 +134,12 @@ namespace ZalteVia.Tests
                 Assert.Equal(27f, SimulatorPF.ConsumEnergieZilnicValoare, 3);
                 Assert.True(SimulatorPF.ReceptoareElectrice);
                 Assert.Equal(Color.Yellow, Ui.Get<Button>(window, "Confirmare").BackColor);
+
+                // An empty box in a ticked row is reported; the confirmed total stays, no longer yellow.
+                Ui.Get<TextBox>(window, "Timp_Televizor").Text = "";
+                Assert.Equal(new[] { "DATE INCORECTE" }, Ui.Answering(() => Ui.Get<Button>(window, "Confirmare").PerformClick()));
+                Assert.Equal(27f, SimulatorPF.ConsumEnergieZilnicValoare, 3);
+                Assert.Equal(Color.Gainsboro, Ui.Get<Button>(window, "Confirmare").BackColor);
             }
             finally
             {
