@@ -164,7 +164,7 @@ namespace ZalteVia
                 case "Invertor 12.0 M WLAN":
                     Valoare_Putere_Invertor.Text = "12.0";
                     randament_invertor = 0.912f;
-                    Valoare_Pret_Invertor.Text = "4500";
+                    Valoare_Pret_Invertor.Text = "9600";
                     break;
 
                 case "Invertor 15.0 M WLAN":

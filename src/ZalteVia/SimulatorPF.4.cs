@@ -64,10 +64,10 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
           NrPanouriFotovoltaice = (int)(System.Math.Round((double)(suprafata_totala_calcul_energie / suprafata_panou), 0)) + 1;
       }
 
-      // While ModificNrPV is false, the computed count is written to the box. Otherwise the user's
-      // typed count overrides the computed one. Either way the box text is what all later formulas
-      // parse.
-      if (ModificNrPV == false)
+      // While ModificNrPV is false, or the box was cleared, the computed count is written to the box.
+      // Otherwise the user's typed count overrides the computed one. Either way the box text is
+      // what all later formulas parse.
+      if (ModificNrPV == false || Valoare_Rezultat_NrPFSistem.Text == "")
           Valoare_Rezultat_NrPFSistem.Text = NrPanouriFotovoltaice.ToString();
       else
           NrPanouriFotovoltaice = (int.Parse(Valoare_Rezultat_NrPFSistem.Text));
@@ -483,8 +483,8 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
       }
 
 
-        // These empty-text defaults run only after the energy block. An empty panel-count box has
-        // already failed to parse above, so the "0" here only serves the cost formulas.
+        // These empty-text defaults run only after the energy block. An empty panel-count box was
+        // already given the computed count above, so the "0" here never applies.
         if (Valoare_Rezultat_NrPFSistem.Text == "")
             Valoare_Rezultat_NrPFSistem.Text = "0";
 

@@ -172,16 +172,18 @@ namespace ZalteVia
         }
 
         /// <summary>
-        /// This runs after the form has already closed, so answering No cannot keep it open. Yes
-        /// ends the message loop on this thread.
+        /// This runs before the form closes, so answering No keeps it open. Yes ends the message
+        /// loop on this thread.
         /// </summary>
-        private void SimulatorPF_FormClosed(object sender, FormClosedEventArgs e)
+        private void SimulatorPF_FormClosing(object sender, FormClosingEventArgs e)
         {
             DialogResult MessageExit = MessageBox.Show("Doriti sa iesiti din aplicatie?", "Inchidere aplicatie", MessageBoxButtons.YesNo, MessageBoxIcon.Question);  //creez o fereastra pentru a inchide programul
             if (MessageExit == DialogResult.Yes)
             {
                 Application.ExitThread();
             }
+            else
+                e.Cancel = true;
         }
 
         private void ProceduraRacire_Click(object sender, EventArgs e)

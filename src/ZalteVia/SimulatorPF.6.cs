@@ -147,7 +147,7 @@ namespace ZalteVia
                 gfx.DrawString(" ; Amortizare = " + Valoare_CastigCumulat_An8.Text + " RON", font2, XBrushes.Black, 460, 250);
             gfx.DrawString("ANUL 9  :  Productie energie PV = " + Math.Round(EprodusaPV_an[9], 1).ToString() + " kWh/an ; Productie energie sistem = " + Math.Round(EprodusaSIST_an[9], 1).ToString() + " kWh/an", font2, XBrushes.Black, 30, 270);
             if (float.Parse(Valoare_CastigCumulat_An9.Text) < 0)
-                gfx.DrawString(" ; Amortizare = " + Valoare_CastigCumulat_An9.Text + " RON", font2, XBrushes.Red, 460, 270);
+                gfx.DrawString(" ; Amortizare = " + Valoare_CastigCumulat_An9.Text + " RON", font3, XBrushes.Black, 460, 270);
             else
                 gfx.DrawString(" ; Amortizare = " + Valoare_CastigCumulat_An9.Text + " RON", font2, XBrushes.Black, 460, 270);
             gfx.DrawString("ANUL 10 :  Productie energie PV = " + Math.Round(EprodusaPV_an[10], 1).ToString() + " kWh/an ; Productie energie sistem = " + Math.Round(EprodusaSIST_an[10], 1).ToString() + " kWh/an", font2, XBrushes.Black, 30, 290);
@@ -231,6 +231,8 @@ namespace ZalteVia
             // any of them makes the save fail. Windows treats '/' and '\' alike, so this resolves
             // to the same folder as the image paths.
             document.Save("C://ZalteVia//Raport ZalteVia_" + Valoare_Localitate.Text + "_" + Valoare_Orientare.Text + "_" + Valoare_Inclinare_panou.Text + ".pdf");
+            // Releases the chart file read above, so that the next report can overwrite it.
+            img1.Dispose();
 
             // The name shown here is assembled separately and has to be kept in step with the save
             // path above.
@@ -264,7 +266,7 @@ namespace ZalteVia
             // so only one way is visible at a time.
             label61.Visible = label49.Visible = Valoare_Receptoare_Electrice.Visible = Button_Receptoare_Electrice.Visible = false;
             label57.Visible = Valoare_Putere_instalata.Visible = Valoare_Putere_instalata_buton.Visible = false;
-            label29.Visible = PerioadaDimensionare.Visible = label138.Visible = Valoare_Putere_instalata_buton.Visible =true;
+            label29.Visible = PerioadaDimensionare.Visible = label138.Visible = true;
         }
 
         #endregion

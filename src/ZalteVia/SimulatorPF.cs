@@ -309,6 +309,9 @@ namespace ZalteVia
         private System.ComponentModel.IContainer components = null;
         public SimulatorPF()
         {
+            // The panel, inverter and price data are written with a decimal point, so numbers are
+            // read and shown that way whatever the system's regional settings.
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             // InitializeComponent creates the control fields declared above, and until it runs
             // they are null. Any handler that touches Sugestie or PerioadaDimensionare, such as
             // AfisareUnghi, must not run before this call returns.

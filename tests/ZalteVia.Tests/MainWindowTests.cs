@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -117,6 +119,9 @@ namespace ZalteVia.Tests
         [Fact]
         public void PanelFillsItsData()
         {
+            // A Romanian system reads a decimal comma; the panel data keep their decimal point.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ro-RO");
             SimulatorPF form = Ui.Open(true);
             try
             {
@@ -133,6 +138,7 @@ namespace ZalteVia.Tests
             finally
             {
                 Ui.Close(form);
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
@@ -168,6 +174,13 @@ namespace ZalteVia.Tests
                 Assert.Equal(Math.Round(total * 0.11f, 0), Number(form, "Valoare_Pret_SistemMontaj"));
                 Assert.Equal("1.1", Ui.Text(form, "Valoare_Pret_kWh"));
                 Assert.Equal("4.14", Ui.Text(form, "Valoare_Inflatie"));
+
+                Func<string, float> price = inverter =>
+                {
+                    Ui.Select(form, "Valoare_Denumire_Invertor", inverter);
+                    return Number(form, "Valoare_Pret_Invertor");
+                };
+                Assert.InRange(price("Invertor 12.0 M WLAN"), price("Invertor 10.0 M WLAN"), price("Invertor 15.0 M WLAN"));
             }
             finally
             {
@@ -281,6 +294,11 @@ namespace ZalteVia.Tests
                 Ui.Calcul(form);
                 Assert.Equal(12, SimulatorPF.NrPanouriFotovoltaice);
                 Assert.Equal("3.36", Ui.Text(form, "Valoare_Putere_Instalata_Totala"));
+
+                // A cleared count goes back to the computed one.
+                Get<TextBox>(form, "Valoare_Rezultat_NrPFSistem").Text = "";
+                Ui.Calcul(form);
+                Assert.Equal("19", Ui.Text(form, "Valoare_Rezultat_NrPFSistem"));
             }
             finally
             {
@@ -316,6 +334,22 @@ namespace ZalteVia.Tests
             finally
             {
                 Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void ClosingAsksFirstAndNoKeepsTheWindowOpen()
+        {
+            SimulatorPF form = Ui.Open(true);
+            try
+            {
+                Assert.Equal(new[] { "Inchidere aplicatie" }, Ui.Answering(() => form.Close(), DialogResult.No));
+                Assert.False(form.IsDisposed);
+                Assert.True(form.Visible);
+            }
+            finally
+            {
+                form.Dispose();
             }
         }
 
