@@ -158,9 +158,9 @@ namespace ZalteVia.Tests
             return Get<Control>(form, box).Text;
         }
 
+        /// <summary>Ends a window without its exit question: No would keep it open, and Yes would end the test's thread.</summary>
         public static void Close(Form form)
         {
-            Answering(() => form.Close(), DialogResult.No);
             form.Dispose();
         }
     }
