@@ -527,9 +527,9 @@ namespace Simulator_PF
                 // boxes, even for an unticked row. An empty box gives 0. Text that is not a whole
                 // number, such as "2.5" or a blank space, makes int.Parse throw FormatException,
                 // which the catch below reports.
-                if (this.Valoare_Receptor20.Text != "") Receptor20 = (float)int.Parse(this.Valoare_Receptor20.Text);
+                if (this.Valoare_Receptor20.Text != "") Receptor20 = int.Parse(this.Valoare_Receptor20.Text);
                 else Receptor20 = 0;
-                if (this.Putere_Receptor20.Text != "") PutereReceptor20Val = (float)int.Parse(this.Putere_Receptor20.Text);
+                if (this.Putere_Receptor20.Text != "") PutereReceptor20Val = int.Parse(this.Putere_Receptor20.Text);
                 else PutereReceptor20Val = 0;
                 if (this.Timp_Receptor20.Text != "") TimpReceptor20 = int.Parse(this.Timp_Receptor20.Text);
                 else TimpReceptor20 = 0;
@@ -538,7 +538,7 @@ namespace Simulator_PF
 				{
                     // With the row ticked, the count box is parsed a second time. An empty count box
                     // keeps the 0 that the line above set, so the row's energy is 0.
-                    if (this.Valoare_Receptor20.Text != "") Receptor20 = (float)int.Parse(this.Valoare_Receptor20.Text);
+                    if (this.Valoare_Receptor20.Text != "") Receptor20 = int.Parse(this.Valoare_Receptor20.Text);
                     // Energy is count × power × daily hours. For example, 2 × 60 × 5 = 600, which
                     // shows as 0.6 per day and 18 per month.
                     E_Receptor20 = ((Receptor20 * PutereReceptor20Val) * TimpReceptor20);
@@ -575,16 +575,16 @@ namespace Simulator_PF
 		{
             try
             {
-                if (this.Valoare_Receptor21.Text != "") Receptor21 = (float)int.Parse(this.Valoare_Receptor21.Text);
+                if (this.Valoare_Receptor21.Text != "") Receptor21 = int.Parse(this.Valoare_Receptor21.Text);
                 else Receptor21 = 0;
-                if (this.Putere_Receptor21.Text != "") PutereReceptor21Val = (float)int.Parse(this.Putere_Receptor21.Text);
+                if (this.Putere_Receptor21.Text != "") PutereReceptor21Val = int.Parse(this.Putere_Receptor21.Text);
                 else PutereReceptor21Val = 0;
                 if (this.Timp_Receptor21.Text != "") TimpReceptor21 = int.Parse(this.Timp_Receptor21.Text);
                 else TimpReceptor21 = 0;
 
                 if (this.Receptor21_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor21.Text != "") Receptor21 = (float)int.Parse(this.Valoare_Receptor21.Text);
+                    if (this.Valoare_Receptor21.Text != "") Receptor21 = int.Parse(this.Valoare_Receptor21.Text);
                     E_Receptor21 = ((Receptor21 * PutereReceptor21Val) * TimpReceptor21);
                     this.EnergieZilnic_Receptor21.Text = (E_Receptor21 / 1000).ToString();
                     this.EnergieLunar_Receptor21.Text = ((E_Receptor21 / 1000) * 30).ToString();
@@ -612,16 +612,16 @@ namespace Simulator_PF
 		{
             try
             {
-                if (this.Valoare_Receptor22.Text != "") Receptor22 = (float)int.Parse(this.Valoare_Receptor22.Text);
+                if (this.Valoare_Receptor22.Text != "") Receptor22 = int.Parse(this.Valoare_Receptor22.Text);
                 else Receptor22 = 0;
-                if (this.Putere_Receptor22.Text != "") PutereReceptor22Val = (float)int.Parse(this.Putere_Receptor22.Text);
+                if (this.Putere_Receptor22.Text != "") PutereReceptor22Val = int.Parse(this.Putere_Receptor22.Text);
                 else PutereReceptor22Val = 0;
                 if (this.Timp_Receptor22.Text != "") TimpReceptor22 = int.Parse(this.Timp_Receptor22.Text);
                 else TimpReceptor22 = 0;
 
                 if (this.Receptor22_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor22.Text != "") Receptor22 = (float)int.Parse(this.Valoare_Receptor22.Text);
+                    if (this.Valoare_Receptor22.Text != "") Receptor22 = int.Parse(this.Valoare_Receptor22.Text);
                     E_Receptor22 = ((Receptor22 * PutereReceptor22Val) * TimpReceptor22);
                     this.EnergieZilnic_Receptor22.Text = (E_Receptor22 / 1000).ToString();
                     this.EnergieLunar_Receptor22.Text = ((E_Receptor22 / 1000) * 30).ToString();
@@ -649,16 +649,16 @@ namespace Simulator_PF
 		{
             try
             {
-                if (this.Valoare_Receptor23.Text != "") Receptor23 = (float)int.Parse(this.Valoare_Receptor23.Text);
+                if (this.Valoare_Receptor23.Text != "") Receptor23 = int.Parse(this.Valoare_Receptor23.Text);
                 else Receptor23 = 0;
-                if (this.Putere_Receptor23.Text != "") PutereReceptor23Val = (float)int.Parse(this.Putere_Receptor23.Text);
+                if (this.Putere_Receptor23.Text != "") PutereReceptor23Val = int.Parse(this.Putere_Receptor23.Text);
                 else PutereReceptor23Val = 0;
                 if (this.Timp_Receptor23.Text != "") TimpReceptor23 = int.Parse(this.Timp_Receptor23.Text);
                 else TimpReceptor23 = 0;
 
                 if (this.Receptor23_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor23.Text != "") Receptor23 = (float)int.Parse(this.Valoare_Receptor23.Text);
+                    if (this.Valoare_Receptor23.Text != "") Receptor23 = int.Parse(this.Valoare_Receptor23.Text);
                     E_Receptor23 = ((Receptor23 * PutereReceptor23Val) * TimpReceptor23);
                     this.EnergieZilnic_Receptor23.Text = (E_Receptor23 / 1000).ToString();
                     this.EnergieLunar_Receptor23.Text = ((E_Receptor23 / 1000) * 30).ToString();
@@ -686,16 +686,16 @@ namespace Simulator_PF
 		{
             try
             {
-                if (this.Valoare_Receptor24.Text != "") Receptor24 = (float)int.Parse(this.Valoare_Receptor24.Text);
+                if (this.Valoare_Receptor24.Text != "") Receptor24 = int.Parse(this.Valoare_Receptor24.Text);
                 else Receptor24 = 0;
-                if (this.Putere_Receptor24.Text != "") PutereReceptor24Val = (float)int.Parse(this.Putere_Receptor24.Text);
+                if (this.Putere_Receptor24.Text != "") PutereReceptor24Val = int.Parse(this.Putere_Receptor24.Text);
                 else PutereReceptor24Val = 0;
                 if (this.Timp_Receptor24.Text != "") TimpReceptor24 = int.Parse(this.Timp_Receptor24.Text);
                 else TimpReceptor24 = 0;
 
                 if (this.Receptor24_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor24.Text != "") Receptor24 = (float)int.Parse(this.Valoare_Receptor24.Text);
+                    if (this.Valoare_Receptor24.Text != "") Receptor24 = int.Parse(this.Valoare_Receptor24.Text);
                     E_Receptor24 = ((Receptor24 * PutereReceptor24Val) * TimpReceptor24);
                     this.EnergieZilnic_Receptor24.Text = (E_Receptor24 / 1000).ToString();
                     this.EnergieLunar_Receptor24.Text = ((E_Receptor24 / 1000) * 30).ToString();
@@ -723,16 +723,16 @@ namespace Simulator_PF
 		{
             try
             {
-                if (this.Valoare_Receptor25.Text != "") Receptor25 = (float)int.Parse(this.Valoare_Receptor25.Text);
+                if (this.Valoare_Receptor25.Text != "") Receptor25 = int.Parse(this.Valoare_Receptor25.Text);
                 else Receptor25 = 0;
-                if (this.Putere_Receptor25.Text != "") PutereReceptor25Val = (float)int.Parse(this.Putere_Receptor25.Text);
+                if (this.Putere_Receptor25.Text != "") PutereReceptor25Val = int.Parse(this.Putere_Receptor25.Text);
                 else PutereReceptor25Val = 0;
                 if (this.Timp_Receptor25.Text != "") TimpReceptor25 = int.Parse(this.Timp_Receptor25.Text);
                 else TimpReceptor25 = 0;
 
                 if (this.Receptor25_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor25.Text != "") Receptor25 = (float)int.Parse(this.Valoare_Receptor25.Text);
+                    if (this.Valoare_Receptor25.Text != "") Receptor25 = int.Parse(this.Valoare_Receptor25.Text);
                     E_Receptor25 = ((Receptor25 * PutereReceptor25Val) * TimpReceptor25);
                     this.EnergieZilnic_Receptor25.Text = (E_Receptor25 / 1000).ToString();
                     this.EnergieLunar_Receptor25.Text = ((E_Receptor25 / 1000) * 30).ToString();

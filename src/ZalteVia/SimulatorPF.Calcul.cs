@@ -50,7 +50,7 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
           // Math.Round rounds halves to even by default. Example: 5 kW with 280 W panels gives
           // 17.857, rounded to 18, plus 1 = 19. The +1 applies even when the division is exact, so
           // 5.6 kW with 280 W gives 21.
-          NrPanouriFotovoltaice = (int)System.Math.Round((double)((float.Parse(Valoare_Putere_instalata.Text) * 1000) / float.Parse(Valoare_Putere_Panou.Text)), 0) + 1;
+          NrPanouriFotovoltaice = (int)System.Math.Round((float.Parse(Valoare_Putere_instalata.Text) * 1000) / float.Parse(Valoare_Putere_Panou.Text), 0) + 1;
       }
       else if (radioButton_ConsumEnergieEstimat.Checked || radioButton_Receptoare_Electrice.Checked)
       {
@@ -61,7 +61,7 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
           // Panel count = needed area / one panel's area, rounded, plus one. Example: 30 m² with
           // 1.6368 m² panels gives 18.33, rounded to 18, plus 1 = 19. If no consumption radio button is
           // checked, NrPanouriFotovoltaice keeps its earlier value.
-          NrPanouriFotovoltaice = (int)(System.Math.Round((double)(suprafata_totala_calcul_energie / suprafata_panou), 0)) + 1;
+          NrPanouriFotovoltaice = (int)(System.Math.Round(suprafata_totala_calcul_energie / suprafata_panou, 0)) + 1;
       }
 
       // While ModificNrPV is false, or the box was cleared, the computed count is written to the box.
@@ -623,13 +623,13 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
 
         // Each year's cumulative gain is shown rounded to whole units. Red means still negative
         // and green means zero or above.
-        Valoare_CastigCumulat_An1.Text = (System.Math.Round((float)amortizare[1], 0)).ToString();
+        Valoare_CastigCumulat_An1.Text = (System.Math.Round(amortizare[1], 0)).ToString();
         if (amortizare[1] < 0)
             Valoare_CastigCumulat_An1.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An1.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An2.Text = (System.Math.Round((float)amortizare[2], 0)).ToString();
+        Valoare_CastigCumulat_An2.Text = (System.Math.Round(amortizare[2], 0)).ToString();
         if (amortizare[2] < 0)
             Valoare_CastigCumulat_An2.BackColor = System.Drawing.Color.Red;
         else
@@ -638,109 +638,109 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
 
 
 
-        Valoare_CastigCumulat_An3.Text = (System.Math.Round((float)amortizare[3], 0)).ToString();
+        Valoare_CastigCumulat_An3.Text = (System.Math.Round(amortizare[3], 0)).ToString();
         if (amortizare[3] < 0)
             Valoare_CastigCumulat_An3.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An3.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An4.Text = (System.Math.Round((float)amortizare[4], 0)).ToString();
+        Valoare_CastigCumulat_An4.Text = (System.Math.Round(amortizare[4], 0)).ToString();
         if (amortizare[4] < 0)
             Valoare_CastigCumulat_An4.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An4.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An5.Text = (System.Math.Round((float)amortizare[5], 0)).ToString();
+        Valoare_CastigCumulat_An5.Text = (System.Math.Round(amortizare[5], 0)).ToString();
         if (amortizare[5] < 0)
             Valoare_CastigCumulat_An5.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An5.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An6.Text = (System.Math.Round((float)amortizare[6], 0)).ToString();
+        Valoare_CastigCumulat_An6.Text = (System.Math.Round(amortizare[6], 0)).ToString();
         if (amortizare[6] < 0)
             Valoare_CastigCumulat_An6.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An6.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An7.Text = (System.Math.Round((float)amortizare[7], 0)).ToString();
+        Valoare_CastigCumulat_An7.Text = (System.Math.Round(amortizare[7], 0)).ToString();
         if (amortizare[7] < 0)
             Valoare_CastigCumulat_An7.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An7.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An8.Text = (System.Math.Round((float)amortizare[8], 0)).ToString();
+        Valoare_CastigCumulat_An8.Text = (System.Math.Round(amortizare[8], 0)).ToString();
         if (amortizare[8] < 0)
             Valoare_CastigCumulat_An8.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An8.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An9.Text = (System.Math.Round((float)amortizare[9], 0)).ToString();
+        Valoare_CastigCumulat_An9.Text = (System.Math.Round(amortizare[9], 0)).ToString();
         if (amortizare[9] < 0)
             Valoare_CastigCumulat_An9.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An9.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An10.Text = (System.Math.Round((float)amortizare[10], 0)).ToString();
+        Valoare_CastigCumulat_An10.Text = (System.Math.Round(amortizare[10], 0)).ToString();
         if (amortizare[10] < 0)
             Valoare_CastigCumulat_An10.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An10.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An11.Text = (System.Math.Round((float)amortizare[11], 0)).ToString();
+        Valoare_CastigCumulat_An11.Text = (System.Math.Round(amortizare[11], 0)).ToString();
         if (amortizare[11] < 0)
             Valoare_CastigCumulat_An11.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An11.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An12.Text = (System.Math.Round((float)amortizare[12], 0)).ToString();
+        Valoare_CastigCumulat_An12.Text = (System.Math.Round(amortizare[12], 0)).ToString();
         if (amortizare[12] < 0)
             Valoare_CastigCumulat_An12.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An12.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An13.Text = (System.Math.Round((float)amortizare[13], 0)).ToString();
+        Valoare_CastigCumulat_An13.Text = (System.Math.Round(amortizare[13], 0)).ToString();
         if (amortizare[13] < 0)
             Valoare_CastigCumulat_An13.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An13.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An14.Text = (System.Math.Round((float)amortizare[14], 0)).ToString();
+        Valoare_CastigCumulat_An14.Text = (System.Math.Round(amortizare[14], 0)).ToString();
         if (amortizare[14] < 0)
             Valoare_CastigCumulat_An14.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An14.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An15.Text = (System.Math.Round((float)amortizare[15], 0)).ToString();
+        Valoare_CastigCumulat_An15.Text = (System.Math.Round(amortizare[15], 0)).ToString();
         if (amortizare[15] < 0)
             Valoare_CastigCumulat_An15.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An15.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An16.Text = (System.Math.Round((float)amortizare[16], 0)).ToString();
+        Valoare_CastigCumulat_An16.Text = (System.Math.Round(amortizare[16], 0)).ToString();
         if (amortizare[16] < 0)
             Valoare_CastigCumulat_An16.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An16.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An17.Text = (System.Math.Round((float)amortizare[17], 0)).ToString();
+        Valoare_CastigCumulat_An17.Text = (System.Math.Round(amortizare[17], 0)).ToString();
         if (amortizare[17] < 0)
             Valoare_CastigCumulat_An17.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An17.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An18.Text = (System.Math.Round((float)amortizare[18], 0)).ToString();
+        Valoare_CastigCumulat_An18.Text = (System.Math.Round(amortizare[18], 0)).ToString();
         if (amortizare[18] < 0)
             Valoare_CastigCumulat_An18.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An18.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An19.Text = (System.Math.Round((float)amortizare[19], 0)).ToString();
+        Valoare_CastigCumulat_An19.Text = (System.Math.Round(amortizare[19], 0)).ToString();
         if (amortizare[19] < 0)
             Valoare_CastigCumulat_An19.BackColor = System.Drawing.Color.Red;
         else
             Valoare_CastigCumulat_An19.BackColor = System.Drawing.Color.Green;
 
-        Valoare_CastigCumulat_An20.Text = (System.Math.Round((float)amortizare[20], 0)).ToString();
+        Valoare_CastigCumulat_An20.Text = (System.Math.Round(amortizare[20], 0)).ToString();
         if (amortizare[20] < 0)
             Valoare_CastigCumulat_An20.BackColor = System.Drawing.Color.Red;
         else

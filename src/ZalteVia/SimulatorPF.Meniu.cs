@@ -97,21 +97,19 @@ namespace ZalteVia
                 Valoare_Denumire_Invertor.Text = reader.ReadLine();
                 Numar_Denumire_Invertor.Text = reader.ReadLine();
                 Valoare_Putere_Invertor.Text = reader.ReadLine();
-                // From here on Convert.ToString is applied to a string that is already text (or
-                // null), so these lines give the same result as the plain assignments above.
-                ConsumEnergieLunar.Text = Convert.ToString(reader.ReadLine());
-                ValoarePutereSolicitataFinala.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_PanouFotovoltaic.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_ContorInteligent.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_Invertor.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_Manopera.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_Transport.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_Materiale.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_SistemMontaj.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Pret_kWh.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Inflatie.Text = Convert.ToString(reader.ReadLine());
-                Valoare_InvestitieTVA.Text = Convert.ToString(reader.ReadLine());
-                Valoare_Investitie.Text = Convert.ToString(reader.ReadLine());
+                ConsumEnergieLunar.Text = reader.ReadLine();
+                ValoarePutereSolicitataFinala.Text = reader.ReadLine();
+                Valoare_Pret_PanouFotovoltaic.Text = reader.ReadLine();
+                Valoare_Pret_ContorInteligent.Text = reader.ReadLine();
+                Valoare_Pret_Invertor.Text = reader.ReadLine();
+                Valoare_Pret_Manopera.Text = reader.ReadLine();
+                Valoare_Pret_Transport.Text = reader.ReadLine();
+                Valoare_Pret_Materiale.Text = reader.ReadLine();
+                Valoare_Pret_SistemMontaj.Text = reader.ReadLine();
+                Valoare_Pret_kWh.Text = reader.ReadLine();
+                Valoare_Inflatie.Text = reader.ReadLine();
+                Valoare_InvestitieTVA.Text = reader.ReadLine();
+                Valoare_Investitie.Text = reader.ReadLine();
 
 
                 reader.Dispose();
