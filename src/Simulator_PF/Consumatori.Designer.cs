@@ -323,7 +323,7 @@ namespace Simulator_PF
             this.label5 = new System.Windows.Forms.Label();
             this.Valoare_Mixer = new System.Windows.Forms.TextBox();
             this.Mixer_Existent = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.Inapoi = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.Valoare_IluminatFluorescent = new System.Windows.Forms.TextBox();
@@ -3427,15 +3427,15 @@ namespace Simulator_PF
             this.Mixer_Existent.UseVisualStyleBackColor = true;
             this.Mixer_Existent.CheckedChanged += new System.EventHandler(this.Mixer_Existent_CheckedChanged_1);
             // 
-            // button1
+            // Inapoi
             // 
-            this.button1.Location = new System.Drawing.Point(1215, 579);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(80, 39);
-            this.button1.TabIndex = 730;
-            this.button1.Text = "INAPOI";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.Inapoi.Location = new System.Drawing.Point(1215, 579);
+            this.Inapoi.Name = "Inapoi";
+            this.Inapoi.Size = new System.Drawing.Size(80, 39);
+            this.Inapoi.TabIndex = 730;
+            this.Inapoi.Text = "INAPOI";
+            this.Inapoi.UseVisualStyleBackColor = true;
+            this.Inapoi.Click += new System.EventHandler(this.Inapoi_Click);
             // 
             // label4
             // 
@@ -4057,7 +4057,7 @@ namespace Simulator_PF
             this.Controls.Add(this.label5);
             this.Controls.Add(this.Valoare_Mixer);
             this.Controls.Add(this.Mixer_Existent);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.Inapoi);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.Valoare_IluminatFluorescent);

@@ -419,7 +419,7 @@ namespace Simulator_PF
         private Label label5;
         private TextBox Valoare_Mixer;
         private CheckBox Mixer_Existent;
-        private Button button1;
+        private Button Inapoi;
         private Label label4;
         private Label label2;
         private TextBox Valoare_IluminatFluorescent;
@@ -461,7 +461,7 @@ namespace Simulator_PF
         /// must survive the trip back are kept in the static fields above, not in instance fields
         /// of either form.
         /// </summary>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void Inapoi_Click(object sender, EventArgs e)
         {
             ZalteVia.SimulatorPF b = new ZalteVia.SimulatorPF();
             // Hide keeps this form alive with everything typed into its boxes. Close would dispose

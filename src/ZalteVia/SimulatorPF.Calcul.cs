@@ -566,19 +566,19 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
 
         // This value is overwritten in both branches below, so only the later assignment is ever
         // shown.
-        Valoare_Investitie.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) * 0.19f), 2)).ToString();
+        Valoare_TVA.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) * 0.19f), 2)).ToString();
 
         // The Casa Verde option subtracts a flat 20000 from the total. The result can go below
         // zero, and year 0 of payback would then start green.
         if (CheckCasaVerde.Checked)
         {
             Valoare_InvestitieTVA.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) - 20000.0f), 2)).ToString();
-            Valoare_Investitie.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) * 0.19f), 2)).ToString();
+            Valoare_TVA.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) * 0.19f), 2)).ToString();
         }
         else
         {
             Valoare_InvestitieTVA.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text)), 2)).ToString();
-            Valoare_Investitie.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) * 0.19f), 2)).ToString();
+            Valoare_TVA.Text = (System.Math.Round((float.Parse(Valoare_InvestitieTVA.Text) * 0.19f), 2)).ToString();
         }
 
         // Year 0 of the payback series is the negative of the final investment, taken after the

@@ -63,7 +63,7 @@ namespace ZalteVia
                 writer.WriteLine(Valoare_Pret_kWh.Text);
                 writer.WriteLine(Valoare_Inflatie.Text);
                 writer.WriteLine(Valoare_InvestitieTVA.Text);
-                writer.WriteLine(Valoare_Investitie.Text);
+                writer.WriteLine(Valoare_TVA.Text);
 
 
 
@@ -109,7 +109,7 @@ namespace ZalteVia
                 Valoare_Pret_kWh.Text = reader.ReadLine();
                 Valoare_Inflatie.Text = reader.ReadLine();
                 Valoare_InvestitieTVA.Text = reader.ReadLine();
-                Valoare_Investitie.Text = reader.ReadLine();
+                Valoare_TVA.Text = reader.ReadLine();
 
 
                 reader.Dispose();

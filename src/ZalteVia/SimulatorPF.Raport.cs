@@ -79,7 +79,7 @@ namespace ZalteVia
             gfx.DrawString("Materiale = " + Valoare_Pret_Materiale.Text + " RON", font2, XBrushes.Black, 100, 530);
             gfx.DrawString("Sistem montaj = " + Valoare_Pret_SistemMontaj.Text + " RON", font2, XBrushes.Black, 100, 550);
             gfx.DrawString("INVESTITIE TOTALA = " + Valoare_InvestitieTVA.Text + " RON", font2, XBrushes.Black, 100, 570);
-            gfx.DrawString("din care TVA        = " + Valoare_Investitie.Text + " RON", font2, XBrushes.Black, 100, 590);
+            gfx.DrawString("din care TVA        = " + Valoare_TVA.Text + " RON", font2, XBrushes.Black, 100, 590);
             gfx.DrawString("Pret kWh = " + Valoare_Pret_kWh.Text + " RON", font2, XBrushes.Black, 100, 610);
             gfx.DrawString("Inflatia medie =  " + Valoare_Inflatie.Text + " %", font2, XBrushes.Black, 100, 630);
 
@@ -261,12 +261,12 @@ namespace ZalteVia
 
             // A chained assignment, so every control in the chain gets true: the
             // estimated-consumption inputs are shown.
-            label56.Visible = label106.Visible = Valoare_Consum_estimat_buton.Visible = Valoare_Consum_estimat.Visible = true;
+            Eticheta_Consum_estimat.Visible = Unitate_Consum_estimat.Visible = Valoare_Consum_estimat_buton.Visible = Valoare_Consum_estimat.Visible = true;
             // Hides the inputs of the other ways to give consumption (receivers, installed power),
             // so only one way is visible at a time.
-            label61.Visible = label49.Visible = Valoare_Receptoare_Electrice.Visible = Button_Receptoare_Electrice.Visible = false;
-            label57.Visible = Valoare_Putere_instalata.Visible = Valoare_Putere_instalata_buton.Visible = false;
-            label29.Visible = PerioadaDimensionare.Visible = label138.Visible = true;
+            Eticheta_Receptoare_Electrice.Visible = Unitate_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = Button_Receptoare_Electrice.Visible = false;
+            Eticheta_Putere_instalata.Visible = Valoare_Putere_instalata.Visible = Valoare_Putere_instalata_buton.Visible = false;
+            Eticheta_PerioadaDimensionare.Visible = PerioadaDimensionare.Visible = Afisare_PerioadaDimensionare.Visible = true;
         }
 
         #endregion

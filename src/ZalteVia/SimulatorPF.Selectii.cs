@@ -29,19 +29,19 @@ namespace ZalteVia
             if (ReceptoareElectrice == true)
             {
                 radioButton_Receptoare_Electrice.Checked = true;
-                Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = label49.Visible = label69.Visible = true;
+                Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = Unitate_Receptoare_Electrice.Visible = Nota_Receptoare_Electrice.Visible = true;
                 Valoare_Receptoare_Electrice.Text = ConsumEnergieZilnicValoare.ToString();
             }
             else
             {
                 radioButton_Receptoare_Electrice.Checked = false;
-                Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = label49.Visible = label61.Visible = label69.Visible = false;
+                Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = Unitate_Receptoare_Electrice.Visible = Eticheta_Receptoare_Electrice.Visible = Nota_Receptoare_Electrice.Visible = false;
             }
             
-                label106.Visible = Valoare_Consum_estimat_buton.Visible = label56.Visible = false;
-                label57.Visible = Valoare_Putere_instalata_buton.Visible = false;
+                Unitate_Consum_estimat.Visible = Valoare_Consum_estimat_buton.Visible = Eticheta_Consum_estimat.Visible = false;
+                Eticheta_Putere_instalata.Visible = Valoare_Putere_instalata_buton.Visible = false;
                 Verificare_Invertor_BAD.Visible = Verificare_Invertor_OK.Visible = false;
-                label138.Visible = PerioadaDimensionare.Visible = label29.Visible = Valoare_Putere_instalata_buton.Visible = true;
+                Afisare_PerioadaDimensionare.Visible = PerioadaDimensionare.Visible = Eticheta_PerioadaDimensionare.Visible = Valoare_Putere_instalata_buton.Visible = true;
 
                 //==========================DIMENSIONARE SISTEM FOTOVOLTAIC==========================
                 if (judet == null || parola ==false)
@@ -72,18 +72,18 @@ namespace ZalteVia
                 switch (ModalitateDimensionareVal)
                 {
                     case 1:
-                        label138.Text = "VARA";
-                        label138.ForeColor = System.Drawing.Color.Red;
+                        Afisare_PerioadaDimensionare.Text = "VARA";
+                        Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Red;
                         PerioadaDimensionare.Text = "VARA";
                         break;
                     case 2:                    
-                        label138.Text = "IARNA";
-                        label138.ForeColor = System.Drawing.Color.Blue;
+                        Afisare_PerioadaDimensionare.Text = "IARNA";
+                        Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Blue;
                         PerioadaDimensionare.Text = "IARNA";
                         break;
                     case 3:
-                        label138.Text = "ANUAL";
-                        label138.ForeColor = System.Drawing.Color.Green;
+                        Afisare_PerioadaDimensionare.Text = "ANUAL";
+                        Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Green;
                         PerioadaDimensionare.Text = "ANUAL";
                         break;
                 }
@@ -105,19 +105,19 @@ namespace ZalteVia
         {
             Pasul1.ForeColor = Color.Green;                        
 
-            Valoare_Consum_estimat.Visible = label56.Visible = label106.Visible = Valoare_Consum_estimat_buton.Visible = false;
-            Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = label49.Visible = label61.Visible = false; 
+            Valoare_Consum_estimat.Visible = Eticheta_Consum_estimat.Visible = Unitate_Consum_estimat.Visible = Valoare_Consum_estimat_buton.Visible = false;
+            Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = Unitate_Receptoare_Electrice.Visible = Eticheta_Receptoare_Electrice.Visible = false; 
                         
-            Valoare_Putere_instalata.Visible = label57.Visible = true;            
-            label138.Visible = PerioadaDimensionare.Visible = label29.Visible = Valoare_Putere_instalata_buton.Visible = true;
+            Valoare_Putere_instalata.Visible = Eticheta_Putere_instalata.Visible = true;            
+            Afisare_PerioadaDimensionare.Visible = PerioadaDimensionare.Visible = Eticheta_PerioadaDimensionare.Visible = Valoare_Putere_instalata_buton.Visible = true;
         }
         private void radioButton_Receptoare_Electrice_CheckedChanged(object sender, EventArgs e)
         {
             Pasul1.ForeColor = Color.Green;
             
-            Valoare_Consum_estimat.Visible = label56.Visible = label106.Visible = Valoare_Consum_estimat_buton.Visible = false;
-            Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = label49.Visible = label61.Visible = true;            
-            Valoare_Putere_instalata.Visible = label57.Visible = false;            
+            Valoare_Consum_estimat.Visible = Eticheta_Consum_estimat.Visible = Unitate_Consum_estimat.Visible = Valoare_Consum_estimat_buton.Visible = false;
+            Button_Receptoare_Electrice.Visible = Valoare_Receptoare_Electrice.Visible = Unitate_Receptoare_Electrice.Visible = Eticheta_Receptoare_Electrice.Visible = true;            
+            Valoare_Putere_instalata.Visible = Eticheta_Putere_instalata.Visible = false;            
         }
 
         private void Button_Receptoare_Electrice_Click(object sender, EventArgs e)
@@ -131,16 +131,16 @@ namespace ZalteVia
                 Consumatori.Show();
 
                 
-                Valoare_Consum_estimat.Visible = label56.Visible = label106.Visible = Valoare_Consum_estimat_buton.Visible = false;
+                Valoare_Consum_estimat.Visible = Eticheta_Consum_estimat.Visible = Unitate_Consum_estimat.Visible = Valoare_Consum_estimat_buton.Visible = false;
 
                 
-                Valoare_Putere_instalata.Visible = label57.Visible = Valoare_Putere_instalata_buton.Visible = false;
+                Valoare_Putere_instalata.Visible = Eticheta_Putere_instalata.Visible = Valoare_Putere_instalata_buton.Visible = false;
             }
             else
             {
                 ReceptoareElectrice = false;
                 radioButton_Receptoare_Electrice.Checked = false;
-                Valoare_Receptoare_Electrice.Visible = label49.Visible = label61.Visible = false;
+                Valoare_Receptoare_Electrice.Visible = Unitate_Receptoare_Electrice.Visible = Eticheta_Receptoare_Electrice.Visible = false;
             }
         }
         private void Valoare_Localitate_SelectedIndexChanged(object sender, EventArgs e)
@@ -264,19 +264,19 @@ namespace ZalteVia
                 switch (PerioadaDimensionare.Text)
                 {
                     case "VARA":
-                        label138.Text = "VARA";
-                        label138.ForeColor = System.Drawing.Color.Red;
+                        Afisare_PerioadaDimensionare.Text = "VARA";
+                        Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Red;
                         ModalitateDimensionareVal = 1;
 
                         break;
                     case "IARNA":
-                        label138.Text = "IARNA";
-                        label138.ForeColor = System.Drawing.Color.Blue;
+                        Afisare_PerioadaDimensionare.Text = "IARNA";
+                        Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Blue;
                         ModalitateDimensionareVal = 2;
                         break;
                     case "ANUAL":
-                        label138.Text = "ANUAL";
-                        label138.ForeColor = System.Drawing.Color.Green;
+                        Afisare_PerioadaDimensionare.Text = "ANUAL";
+                        Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Green;
                         ModalitateDimensionareVal = 3;
                         break;
                 }
@@ -284,8 +284,8 @@ namespace ZalteVia
             else
             {
                 PerioadaDimensionare.Text = "ANUAL";
-                label138.Text = "ANUAL";
-                label138.ForeColor = System.Drawing.Color.Green;
+                Afisare_PerioadaDimensionare.Text = "ANUAL";
+                Afisare_PerioadaDimensionare.ForeColor = System.Drawing.Color.Green;
                 ModalitateDimensionareVal = 3;
             }
             AfisareUnghi(sender, e);

@@ -51,7 +51,7 @@ namespace ZalteVia
         private Label label78;
         private Button Button_Receptoare_Electrice;
         private RadioButton radioButton_Receptoare_Electrice;
-        private Label label61;
+        private Label Eticheta_Receptoare_Electrice;
         private TextBox Valoare_Receptoare_Electrice;
         private TextBox Valoare_Inflatie;
         private Label label15;
@@ -65,7 +65,7 @@ namespace ZalteVia
         private Label label51;
         private TextBox Numar_Denumire_Invertor;
         private Label label50;
-        private Label label49;
+        private Label Unitate_Receptoare_Electrice;
         private TextBox Valoare_Emed_AN_ideal;
         private TextBox Valoare_Emed__PF_AN_ideal;
         private CheckBox CheckDateEconomice;
@@ -118,13 +118,13 @@ namespace ZalteVia
         private TextBox ValoarePutereSolicitataFinala;
         private Label label4;
         private Label label2;
-        private Label label138;
+        private Label Afisare_PerioadaDimensionare;
         private ComboBox PerioadaDimensionare;
-        private Label label106;
+        private Label Unitate_Consum_estimat;
         private Button exit_aplicatie;
         private Label label137;
         private Label label136;
-        private TextBox Valoare_Investitie;
+        private TextBox Valoare_TVA;
         private Label label135;
         private Label label134;
         private TextBox Valoare_Pret_kWh;
@@ -241,7 +241,7 @@ namespace ZalteVia
         private Label label44;
         private TextBox Valoare_Latime_Panou;
         private TextBox Valoare_Lungime_Panou;
-        private Label label69;
+        private Label Nota_Receptoare_Electrice;
         private TextBox Valoare_Putere_Panou;
         private Label label68;
         private TextBox Valoare_Tip_Panou;
@@ -258,8 +258,8 @@ namespace ZalteVia
         private ComboBox Valoare_Inclinare_panou;
         private TextBox Valoare_Rezultat_NrPFSistem;
         private TextBox Valoare_Suprafata_Necesara;
-        private Label label57;
-        private Label label56;
+        private Label Eticheta_Putere_instalata;
+        private Label Eticheta_Consum_estimat;
         private TextBox Valoare_Putere_instalata;
         private TextBox Valoare_Consum_estimat;
         private Label label53;
@@ -274,7 +274,7 @@ namespace ZalteVia
         private Label label30;
         private RadioButton radioButton_PutereInstalata;
         private RadioButton radioButton_ConsumEnergieEstimat;
-        private Label label29;
+        private Label Eticheta_PerioadaDimensionare;
         private Label label26;
         private ComboBox Valoare_Orientare;
         private Label label25;

@@ -185,7 +185,7 @@ namespace ZalteVia.Tests
                 Ui.Get<Button>(window, "Confirmare").PerformClick();
                 string total = Text(window, "EnergieLunar_Consumata");
 
-                Ui.Answering(() => Ui.Get<Button>(window, "button1").PerformClick());
+                Ui.Answering(() => Ui.Get<Button>(window, "Inapoi").PerformClick());
                 back = Application.OpenForms.OfType<SimulatorPF>().Last();
                 Assert.NotSame(main, back);
                 Assert.Equal(total, Ui.Text(back, "ConsumEnergieLunar"));

@@ -94,7 +94,7 @@ namespace ZalteVia.Tests
                 Ui.Select(form, "PerioadaDimensionare", "IARNA");
                 Assert.Equal(Color.Green, Get<Label>(form, "Pasul2").ForeColor);
                 Assert.Equal(2, SimulatorPF.ModalitateDimensionareVal);
-                Assert.Equal("IARNA", Ui.Text(form, "label138"));
+                Assert.Equal("IARNA", Ui.Text(form, "Afisare_PerioadaDimensionare"));
                 Assert.Equal(Color.Blue, sugestie.ForeColor);
 
                 Ui.Select(form, "Valoare_Orientare", "SUD-EST");
@@ -329,7 +329,7 @@ namespace ZalteVia.Tests
                 Ui.Calcul(form);
                 double total = Math.Round(S + S * 0.19f + 1000 - 20000, 2);
                 Assert.Equal(total, Number(form, "Valoare_InvestitieTVA"), 1);
-                Assert.Equal(Math.Round(total * 0.19f, 2), Number(form, "Valoare_Investitie"), 1);
+                Assert.Equal(Math.Round(total * 0.19f, 2), Number(form, "Valoare_TVA"), 1);
             }
             finally
             {

@@ -15,7 +15,7 @@ namespace ZalteVia.Tests
             "Valoare_Putere_Minima_Invertor", "Valoare_Denumire_Invertor", "Numar_Denumire_Invertor", "Valoare_Putere_Invertor",
             "ConsumEnergieLunar", "ValoarePutereSolicitataFinala", "Valoare_Pret_PanouFotovoltaic", "Valoare_Pret_ContorInteligent",
             "Valoare_Pret_Invertor", "Valoare_Pret_Manopera", "Valoare_Pret_Transport", "Valoare_Pret_Materiale",
-            "Valoare_Pret_SistemMontaj", "Valoare_Pret_kWh", "Valoare_Inflatie", "Valoare_InvestitieTVA", "Valoare_Investitie"
+            "Valoare_Pret_SistemMontaj", "Valoare_Pret_kWh", "Valoare_Inflatie", "Valoare_InvestitieTVA", "Valoare_TVA"
         };
 
         [Fact]
