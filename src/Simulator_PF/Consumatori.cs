@@ -463,11 +463,11 @@ namespace Simulator_PF
         /// </summary>
         private void Inapoi_Click(object sender, EventArgs e)
         {
-            ZalteVia.SimulatorPF b = new ZalteVia.SimulatorPF();
+            ZalteVia.SimulatorPF simulator = new ZalteVia.SimulatorPF();
             // Hide keeps this form alive with everything typed into its boxes. Close would dispose
             // the form and its controls, and the entered rows would be lost.
             this.Hide();
-            b.Show();
+            simulator.Show();
         }
 
     }
