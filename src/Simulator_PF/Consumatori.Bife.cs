@@ -536,9 +536,6 @@ namespace Simulator_PF
 
                 if (this.Receptor20_Existent.Checked == true)
 				{
-                    // With the row ticked, the count box is parsed a second time. An empty count box
-                    // keeps the 0 that the line above set, so the row's energy is 0.
-                    if (this.Valoare_Receptor20.Text != "") Receptor20 = int.Parse(this.Valoare_Receptor20.Text);
                     // Energy is count × power × daily hours. For example, 2 × 60 × 5 = 600, which
                     // shows as 0.6 per day and 18 per month.
                     E_Receptor20 = ((Receptor20 * PutereReceptor20Val) * TimpReceptor20);
@@ -584,7 +581,6 @@ namespace Simulator_PF
 
                 if (this.Receptor21_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor21.Text != "") Receptor21 = int.Parse(this.Valoare_Receptor21.Text);
                     E_Receptor21 = ((Receptor21 * PutereReceptor21Val) * TimpReceptor21);
                     this.EnergieZilnic_Receptor21.Text = (E_Receptor21 / 1000).ToString();
                     this.EnergieLunar_Receptor21.Text = ((E_Receptor21 / 1000) * 30).ToString();
@@ -621,7 +617,6 @@ namespace Simulator_PF
 
                 if (this.Receptor22_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor22.Text != "") Receptor22 = int.Parse(this.Valoare_Receptor22.Text);
                     E_Receptor22 = ((Receptor22 * PutereReceptor22Val) * TimpReceptor22);
                     this.EnergieZilnic_Receptor22.Text = (E_Receptor22 / 1000).ToString();
                     this.EnergieLunar_Receptor22.Text = ((E_Receptor22 / 1000) * 30).ToString();
@@ -658,7 +653,6 @@ namespace Simulator_PF
 
                 if (this.Receptor23_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor23.Text != "") Receptor23 = int.Parse(this.Valoare_Receptor23.Text);
                     E_Receptor23 = ((Receptor23 * PutereReceptor23Val) * TimpReceptor23);
                     this.EnergieZilnic_Receptor23.Text = (E_Receptor23 / 1000).ToString();
                     this.EnergieLunar_Receptor23.Text = ((E_Receptor23 / 1000) * 30).ToString();
@@ -695,7 +689,6 @@ namespace Simulator_PF
 
                 if (this.Receptor24_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor24.Text != "") Receptor24 = int.Parse(this.Valoare_Receptor24.Text);
                     E_Receptor24 = ((Receptor24 * PutereReceptor24Val) * TimpReceptor24);
                     this.EnergieZilnic_Receptor24.Text = (E_Receptor24 / 1000).ToString();
                     this.EnergieLunar_Receptor24.Text = ((E_Receptor24 / 1000) * 30).ToString();
@@ -732,7 +725,6 @@ namespace Simulator_PF
 
                 if (this.Receptor25_Existent.Checked == true)
 				{
-                    if (this.Valoare_Receptor25.Text != "") Receptor25 = int.Parse(this.Valoare_Receptor25.Text);
                     E_Receptor25 = ((Receptor25 * PutereReceptor25Val) * TimpReceptor25);
                     this.EnergieZilnic_Receptor25.Text = (E_Receptor25 / 1000).ToString();
                     this.EnergieLunar_Receptor25.Text = ((E_Receptor25 / 1000) * 30).ToString();
