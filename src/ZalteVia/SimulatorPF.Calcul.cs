@@ -483,11 +483,6 @@ public partial class SimulatorPF : System.Windows.Forms.Form {
       }
 
 
-        // These empty-text defaults run only after the energy block. An empty panel-count box was
-        // already given the computed count above, so the "0" here never applies.
-        if (Valoare_Rezultat_NrPFSistem.Text == "")
-            Valoare_Rezultat_NrPFSistem.Text = "0";
-
         // Empty price fields default to 1 rather than 0, so each missing cost still adds 1 to the
         // investment.
         if (Valoare_Pret_PanouFotovoltaic.Text == "")
